@@ -100,7 +100,7 @@ namespace Scan2Stage
                 case (int)ActionConfig.ActionType.TTS:
                 case (int)ActionConfig.ActionType.SOUND_PLAY_ON_TIME:
                     this.label_first_number_value.Visible = true;
-                    this.label_first_number_value.Text = Scan2Stage.Properties.Resources.value;
+                    this.label_first_number_value.Text = global::Scan2Stage.Properties.Resources.value;
                     this.textBox_first_number_value.Visible = true;
                     this.textBox_first_number_value.Text = this.mActionInfo.firstNumberValue.ToString();
 
@@ -144,7 +144,7 @@ namespace Scan2Stage
                     this.textBox_second_number_value.Visible = false;
 
                     this.label_first_string_value.Visible = true;
-                    this.label_first_string_value.Text = Scan2Stage.Properties.Resources.value;
+                    this.label_first_string_value.Text = global::Scan2Stage.Properties.Resources.value;
                     this.textBox_first_string_value.Visible = true;
                     this.textBox_first_string_value.Text = this.mActionInfo.firstStringValue;
                     
@@ -161,12 +161,12 @@ namespace Scan2Stage
                     this.textBox_second_number_value.Visible = false;
 
                     this.label_first_string_value.Visible = true;
-                    this.label_first_string_value.Text = Scan2Stage.Properties.Resources.source;
+                    this.label_first_string_value.Text = global::Scan2Stage.Properties.Resources.source;
                     this.textBox_first_string_value.Visible = true;
                     this.textBox_first_string_value.Text = this.mActionInfo.firstStringValue;
                     
                     this.label_second_string_value.Visible = true;
-                    this.label_second_string_value.Text = Scan2Stage.Properties.Resources.destination;
+                    this.label_second_string_value.Text = global::Scan2Stage.Properties.Resources.destination;
                     this.textBox_second_string_value.Visible = true;
                     this.textBox_second_string_value.Text = this.mActionInfo.secondStringValue;
                 break; // 2 parameters string
@@ -174,12 +174,12 @@ namespace Scan2Stage
                 case (int)ActionConfig.ActionType.PROCESS_MONITOR:
                 case (int)ActionConfig.ActionType.COMPARE_GOTO:
                     this.label_first_number_value.Visible = true;
-                    this.label_first_number_value.Text = Scan2Stage.Properties.Resources.source;
+                    this.label_first_number_value.Text = global::Scan2Stage.Properties.Resources.source;
                     this.textBox_first_number_value.Visible = true;
                     this.textBox_first_number_value.Text = this.mActionInfo.firstNumberValue.ToString();
 
                     this.label_second_number_value.Visible = true;
-                    this.label_second_number_value.Text = Scan2Stage.Properties.Resources.destination;
+                    this.label_second_number_value.Text = global::Scan2Stage.Properties.Resources.destination;
                     this.textBox_second_number_value.Visible = true;
                     this.textBox_second_number_value.Text = this.mActionInfo.secondNumberValue.ToString();
 
@@ -267,12 +267,12 @@ namespace Scan2Stage
             } // END switch
 
             // 2. Set styleInfo
-            if (this.mTitle.Equals(Scan2Stage.Properties.Resources.add_new)) { // Insert
+            if (this.mTitle.Equals(global::Scan2Stage.Properties.Resources.add_new)) { // Insert
                 // The title chooses between insert and update, so it must equal the resource text
                 // exactly. If it matches neither, nothing is stored but the dialog still closes.
                 // mStyleOrder must be non-negative, since the uint cast turns -1 into 4294967295.
                 this.mScanManager.addNewActionInfo(this.mActionInfo, (uint)this.mStyleOrder);
-            } else if (this.mTitle.Equals(Scan2Stage.Properties.Resources.modify)) { // Update
+            } else if (this.mTitle.Equals(global::Scan2Stage.Properties.Resources.modify)) { // Update
                 // The slot to update comes from the order already held in mActionInfo, not from
                 // the dialog.
                 this.mScanManager.setActionInfo(this.mActionInfo, (uint)this.mStyleOrder, (uint)this.mActionInfo.order);

@@ -126,7 +126,7 @@ namespace Scan2Stage
             // 
             this.comboBox_imager_illum_enable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_imager_illum_enable.FormattingEnabled = true;
-            this.comboBox_imager_illum_enable.Items.AddRange(new object[] { Scan2Stage.Properties.Resources.disable, Scan2Stage.Properties.Resources.enable });
+            this.comboBox_imager_illum_enable.Items.AddRange(new object[] { global::Scan2Stage.Properties.Resources.disable, global::Scan2Stage.Properties.Resources.enable });
             this.comboBox_imager_illum_enable.Location = new System.Drawing.Point(342, 415);
             this.comboBox_imager_illum_enable.Margin = new System.Windows.Forms.Padding(4);
             this.comboBox_imager_illum_enable.Name = "comboBox_imager_illum_enable";
@@ -148,7 +148,7 @@ namespace Scan2Stage
             // 
             this.comboBox_imager_aimer_enable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_imager_aimer_enable.FormattingEnabled = true;
-            this.comboBox_imager_aimer_enable.Items.AddRange(new object[] { Scan2Stage.Properties.Resources.disable, Scan2Stage.Properties.Resources.enable });
+            this.comboBox_imager_aimer_enable.Items.AddRange(new object[] { global::Scan2Stage.Properties.Resources.disable, global::Scan2Stage.Properties.Resources.enable });
             this.comboBox_imager_aimer_enable.Location = new System.Drawing.Point(342, 367);
             this.comboBox_imager_aimer_enable.Margin = new System.Windows.Forms.Padding(4);
             this.comboBox_imager_aimer_enable.Name = "comboBox_imager_aimer_enable";
@@ -170,7 +170,7 @@ namespace Scan2Stage
             // 
             this.comboBox_powersave_mode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_powersave_mode.FormattingEnabled = true;
-            this.comboBox_powersave_mode.Items.AddRange(new object[] { Scan2Stage.Properties.Resources.disable, Scan2Stage.Properties.Resources.enable });
+            this.comboBox_powersave_mode.Items.AddRange(new object[] { global::Scan2Stage.Properties.Resources.disable, global::Scan2Stage.Properties.Resources.enable });
             this.comboBox_powersave_mode.Location = new System.Drawing.Point(342, 271);
             this.comboBox_powersave_mode.Margin = new System.Windows.Forms.Padding(4);
             this.comboBox_powersave_mode.Name = "comboBox_powersave_mode";
@@ -276,7 +276,7 @@ namespace Scan2Stage
             // 
             this.comboBox_centerwindow_enable.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_centerwindow_enable.FormattingEnabled = true;
-            this.comboBox_centerwindow_enable.Items.AddRange(new object[] { Scan2Stage.Properties.Resources.disable, Scan2Stage.Properties.Resources.enable });
+            this.comboBox_centerwindow_enable.Items.AddRange(new object[] { global::Scan2Stage.Properties.Resources.disable, global::Scan2Stage.Properties.Resources.enable });
             this.comboBox_centerwindow_enable.Location = new System.Drawing.Point(342, 31);
             this.comboBox_centerwindow_enable.Margin = new System.Windows.Forms.Padding(4);
             this.comboBox_centerwindow_enable.Name = "comboBox_centerwindow_enable";

@@ -1,4 +1,3 @@
-using ScanEngine;
 using System;
 using System.Windows.Forms;
 
@@ -352,7 +351,7 @@ namespace Scan2Stage
                 case 32:
                 case 19:
                 case 33:
-                    MessageBox.Show(Scan2Stage.Properties.Resources.symbologies_2d_postal, "Info");
+                    MessageBox.Show(global::Scan2Stage.Properties.Resources.symbologies_2d_postal, "Info");
                     break;
                 default:
                     break;

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using Processor2Stage_wedge;
 using System.IO;
 using System.Security.Cryptography;
 using Scan2Stage.Entity;

@@ -441,7 +441,7 @@ namespace Scan2Stage
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Scan2Stage.FormWedgeProfileConfig));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(global::Scan2Stage.FormWedgeProfileConfig));
             this.buttonCancel = new System.Windows.Forms.Button();
             this.buttonOK = new System.Windows.Forms.Button();
             this.groupBox_basic_custom_intent = new System.Windows.Forms.GroupBox();

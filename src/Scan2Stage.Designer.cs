@@ -726,9 +726,9 @@ namespace Scan2Stage
                     Name = global::Scan2Stage.Properties.Resources.basic_title,
                     Text = global::Scan2Stage.Properties.Resources.basic_title
                 },
-                new System.Windows.Forms.TreeNode(global::Scan2Stage.Properties.Resources.option_title) {
-                    Name = global::Scan2Stage.Properties.Resources.option_title,
-                    Text = global::Scan2Stage.Properties.Resources.option_title
+                new System.Windows.Forms.TreeNode(global::Scan2Stage.Properties.Resources.detail_title) {
+                    Name = global::Scan2Stage.Properties.Resources.detail_title,
+                    Text = global::Scan2Stage.Properties.Resources.detail_title
                 },
                 new System.Windows.Forms.TreeNode(global::Scan2Stage.Properties.Resources.notification_title) {
                     Name = global::Scan2Stage.Properties.Resources.notification_title,
