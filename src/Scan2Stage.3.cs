@@ -240,11 +240,6 @@ namespace Scan2Stage
             getScreenlockConfig(ref entity);
             getPowerLauncherConfig(ref entity);
             getScanSettingConfig(ref entity);
-            // This runs after getScanSettingConfig and before needEmkit is computed. That order
-            // matters because it clears system fields when a kiosk job exists. It reads
-            // eminstall_config, but that is only filled later by getEmInstallConfig, so on this
-            // path it returns early unless an earlier step already set it.
-            removeSystemConflict(ref entity);
             getEmSyncConfig(ref entity);
 
             // The agent install choice only matters when at least one device-setting section was
@@ -263,6 +258,8 @@ namespace Scan2Stage
                 needEmkit = true;
 
             getEmInstallConfig(ref entity, needEmkit);
+            // Clears the system fields that a kiosk job takes over; it reads eminstall_config.
+            removeSystemConflict(ref entity);
 
             return entity;
         }

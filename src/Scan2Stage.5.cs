@@ -137,50 +137,50 @@ namespace Scan2Stage
                 // of these checks.
                 if (info.extraInt != null && info.extraInt.Count > 0)
                 {
-                    TreeNode extraBoolean_parentNode = AddChildNode(jobType_parentNode, "extraBoolean");
-                    addListNode(ref extraBoolean_parentNode, info.extraInt);
+                    TreeNode extraInt_parentNode = AddChildNode(jobType_parentNode, "extraInt");
+                    addListNode(ref extraInt_parentNode, info.extraInt);
                 }
 
                 if (info.extraBoolean != null && info.extraBoolean.Count > 0)
                 {
-                    TreeNode extraLong_parentNode = AddChildNode(jobType_parentNode, "extraLong");
-                    addListNode(ref extraLong_parentNode, info.extraBoolean);
+                    TreeNode extraBoolean_parentNode = AddChildNode(jobType_parentNode, "extraBoolean");
+                    addListNode(ref extraBoolean_parentNode, info.extraBoolean);
                 }
 
                 if (info.extraLong != null && info.extraLong.Count > 0)
                 {
-                    TreeNode extraFloat_parentNode = AddChildNode(jobType_parentNode, "extraFloat");
-                    addListNode(ref extraFloat_parentNode, info.extraLong);
+                    TreeNode extraLong_parentNode = AddChildNode(jobType_parentNode, "extraLong");
+                    addListNode(ref extraLong_parentNode, info.extraLong);
                 }
 
                 if (info.extraFloat != null && info.extraFloat.Count > 0)
                 {
-                    TreeNode extraStrArr_parentNode = AddChildNode(jobType_parentNode, "extraStrArr");
-                    addListNode(ref extraStrArr_parentNode, info.extraFloat);
+                    TreeNode extraFloat_parentNode = AddChildNode(jobType_parentNode, "extraFloat");
+                    addListNode(ref extraFloat_parentNode, info.extraFloat);
                 }
 
                 if (info.extraStrArr != null && info.extraStrArr.Count > 0)
                 {
-                    TreeNode extraIntArr_parentNode = AddChildNode(jobType_parentNode, "extraIntArr");
-                    addListNode(ref extraIntArr_parentNode, info.extraStrArr);
+                    TreeNode extraStrArr_parentNode = AddChildNode(jobType_parentNode, "extraStrArr");
+                    addListNode(ref extraStrArr_parentNode, info.extraStrArr);
                 }
 
                 if (info.extraIntArr != null && info.extraIntArr.Count > 0)
                 {
-                    TreeNode extraBooleanArr_parentNode = AddChildNode(jobType_parentNode, "extraBooleanArr");
-                    addListNode(ref extraBooleanArr_parentNode, info.extraIntArr);
+                    TreeNode extraIntArr_parentNode = AddChildNode(jobType_parentNode, "extraIntArr");
+                    addListNode(ref extraIntArr_parentNode, info.extraIntArr);
                 }
 
                 if (info.extraBooleanArr != null && info.extraBooleanArr.Count > 0)
                 {
-                    TreeNode extraLongArr_parentNode = AddChildNode(jobType_parentNode, "extraLongArr");
-                    addListNode(ref extraLongArr_parentNode, info.extraBooleanArr);
+                    TreeNode extraBooleanArr_parentNode = AddChildNode(jobType_parentNode, "extraBooleanArr");
+                    addListNode(ref extraBooleanArr_parentNode, info.extraBooleanArr);
                 }
 
                 if (info.extraLongArr != null && info.extraLongArr.Count > 0)
                 {
-                    TreeNode extraFloatArr_parentNode = AddChildNode(jobType_parentNode, "extraFloatArr");
-                    addListNode(ref extraFloatArr_parentNode, info.extraLongArr);
+                    TreeNode extraLongArr_parentNode = AddChildNode(jobType_parentNode, "extraLongArr");
+                    addListNode(ref extraLongArr_parentNode, info.extraLongArr);
                 }
 
                 if (info.extraFloatArr != null && info.extraFloatArr.Count > 0)
@@ -286,27 +286,27 @@ namespace Scan2Stage
 
             if (extraStrArr != null && extraStrArr.Length > 0)
             {
-                addSplitStrNode(jobType_parentNode, "extraStrArray", extraStrArr);
+                addSplitStrNode(jobType_parentNode, "extraStrArr", extraStrArr);
             }
 
             if (extraIntArr != null && extraIntArr.Length > 0)
             {
-                addSplitStrNode(jobType_parentNode, "extraIntArray", extraIntArr);
+                addSplitStrNode(jobType_parentNode, "extraIntArr", extraIntArr);
             }
 
             if (extraBooleanArr != null && extraBooleanArr.Length > 0)
             {
-                addSplitStrNode(jobType_parentNode, "extraBooleanArray", extraBooleanArr);
+                addSplitStrNode(jobType_parentNode, "extraBooleanArr", extraBooleanArr);
             }
 
             if (extraLongArr != null && extraLongArr.Length > 0)
             {
-                addSplitStrNode(jobType_parentNode, "extraLongArray", extraLongArr);
+                addSplitStrNode(jobType_parentNode, "extraLongArr", extraLongArr);
             }
 
             if (extraFloatArr != null && extraFloatArr.Length > 0)
             {
-                addSplitStrNode(jobType_parentNode, "extraFloatArray", extraFloatArr);
+                addSplitStrNode(jobType_parentNode, "extraFloatArr", extraFloatArr);
             }
         }
 

@@ -979,6 +979,7 @@ namespace Scan2Stage
             form_wifi.eap = Item.SubItems[4].Text;
             form_wifi.pa2au = Item.SubItems[5].Text;
             form_wifi.identity = Item.SubItems[6].Text;            
+            form_wifi.dhcp_ntp = Item.SubItems[7].Text;
             form_wifi.user_cer = Item.SubItems[8].Text;
             form_wifi.ca_cer = Item.SubItems[9].Text;
             form_wifi.proxy_mode = Item.SubItems[10].Text;
@@ -1010,6 +1011,10 @@ namespace Scan2Stage
                 Item.SubItems[12].Text = proxy_port;
                 Item.SubItems[13].Text = bypassurl;
                 Item.SubItems[14].Text = whitelist;                
+                Item.SubItems[15].Text = ipaddr;
+                Item.SubItems[16].Text = gateway;
+                Item.SubItems[17].Text = subnetmask;
+                Item.SubItems[18].Text = dns;
             }
         }
 

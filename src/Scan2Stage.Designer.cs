@@ -15,12 +15,14 @@ namespace Scan2Stage
             saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             readDeviceInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            saveDeviceSettingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
             exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             qRCodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             scan2StageProvisoningToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             galteTecToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             cAFileInstallQRcodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            qRCodeGenerateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             versionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             checkForUpdateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -327,6 +329,7 @@ namespace Scan2Stage
             buttonNodeUp = new System.Windows.Forms.Button();
             treeViewJobList = new System.Windows.Forms.TreeView();
             buttonAddAction = new System.Windows.Forms.Button();
+            buttonAddStartApp = new System.Windows.Forms.Button();
             buttonEmInsDelete = new System.Windows.Forms.Button();
             buttonEmInsAddJob = new System.Windows.Forms.Button();
             label2 = new System.Windows.Forms.Label();
@@ -452,7 +455,7 @@ namespace Scan2Stage
             menuStrip1.Text = "menuStrip1";
 
             // fileToolStripMenuItem
-            fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { newToolStripMenuItem, loadToolStripMenuItem, saveToolStripMenuItem, saveAsToolStripMenuItem, toolStripSeparator1, readDeviceInfoToolStripMenuItem, toolStripMenuItem2, exitToolStripMenuItem });
+            fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { newToolStripMenuItem, loadToolStripMenuItem, saveToolStripMenuItem, saveAsToolStripMenuItem, toolStripSeparator1, readDeviceInfoToolStripMenuItem, saveDeviceSettingToolStripMenuItem, toolStripMenuItem2, exitToolStripMenuItem });
             fileToolStripMenuItem.Font = new System.Drawing.Font("맑은 고딕", 10.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             fileToolStripMenuItem.Size = new System.Drawing.Size(44, 24);
@@ -493,6 +496,12 @@ namespace Scan2Stage
             readDeviceInfoToolStripMenuItem.Text = "Load devinfo.html";
             readDeviceInfoToolStripMenuItem.Click += new System.EventHandler(readDeviceInfoToolStripMenuItem_Click);
 
+            // saveDeviceSettingToolStripMenuItem
+            saveDeviceSettingToolStripMenuItem.Name = "saveDeviceSettingToolStripMenuItem";
+            saveDeviceSettingToolStripMenuItem.Size = new System.Drawing.Size(201, 24);
+            saveDeviceSettingToolStripMenuItem.Text = "Save device setting";
+            saveDeviceSettingToolStripMenuItem.Click += new System.EventHandler(saveDeviceSettingToolStripMenuItem_Click);
+
             // toolStripMenuItem2
             toolStripMenuItem2.Name = "toolStripMenuItem2";
             toolStripMenuItem2.Size = new System.Drawing.Size(198, 6);
@@ -504,7 +513,7 @@ namespace Scan2Stage
             exitToolStripMenuItem.Click += new System.EventHandler(exitToolStripMenuItem_Click);
 
             // qRCodeToolStripMenuItem
-            qRCodeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { scan2StageProvisoningToolStripMenuItem, galteTecToolStripMenuItem, cAFileInstallQRcodeToolStripMenuItem });
+            qRCodeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { scan2StageProvisoningToolStripMenuItem, galteTecToolStripMenuItem, cAFileInstallQRcodeToolStripMenuItem, qRCodeGenerateToolStripMenuItem });
             qRCodeToolStripMenuItem.Font = new System.Drawing.Font("맑은 고딕", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             qRCodeToolStripMenuItem.Name = "qRCodeToolStripMenuItem";
             qRCodeToolStripMenuItem.Size = new System.Drawing.Size(146, 24);
@@ -527,6 +536,12 @@ namespace Scan2Stage
             cAFileInstallQRcodeToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
             cAFileInstallQRcodeToolStripMenuItem.Text = "CA File Install QRcode";
             cAFileInstallQRcodeToolStripMenuItem.Click += new System.EventHandler(cAFileInstallQRcodeToolStripMenuItem_Click);
+
+            // qRCodeGenerateToolStripMenuItem
+            qRCodeGenerateToolStripMenuItem.Name = "qRCodeGenerateToolStripMenuItem";
+            qRCodeGenerateToolStripMenuItem.Size = new System.Drawing.Size(264, 24);
+            qRCodeGenerateToolStripMenuItem.Text = "Profile QRcode";
+            qRCodeGenerateToolStripMenuItem.Click += new System.EventHandler(qRCodeGenerateToolStripMenuItem_Click);
 
             // helpToolStripMenuItem
             helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { versionToolStripMenuItem, checkForUpdateToolStripMenuItem, scheduleSettingGuideToolStripMenuItem, gMSPToolStripMenuItem });
@@ -2269,6 +2284,7 @@ namespace Scan2Stage
             textBoxCountry.Name = "textBoxCountry";
             textBoxCountry.Size = new System.Drawing.Size(325, 24);
             textBoxCountry.TabIndex = 9;
+            textBoxCountry.MouseHover += new System.EventHandler(textBoxCountryMouseHover);
 
             // label79
             label79.AutoSize = true;
@@ -3523,7 +3539,7 @@ namespace Scan2Stage
             dateTimePickerScheduleTime.Checked = false;
             dateTimePickerScheduleTime.CustomFormat = "yyyy-MM-dd HH:mm";
             dateTimePickerScheduleTime.Enabled = false;
-            dateTimePickerScheduleTime.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            dateTimePickerScheduleTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             dateTimePickerScheduleTime.Location = new System.Drawing.Point(60, 46);
             dateTimePickerScheduleTime.Margin = new System.Windows.Forms.Padding(4);
             dateTimePickerScheduleTime.Name = "dateTimePickerScheduleTime";
@@ -3565,6 +3581,7 @@ namespace Scan2Stage
             groupBox27.Controls.Add(buttonNodeUp);
             groupBox27.Controls.Add(treeViewJobList);
             groupBox27.Controls.Add(buttonAddAction);
+            groupBox27.Controls.Add(buttonAddStartApp);
             groupBox27.Controls.Add(buttonEmInsDelete);
             groupBox27.Controls.Add(buttonEmInsAddJob);
             groupBox27.Location = new System.Drawing.Point(28, 348);
@@ -3584,7 +3601,7 @@ namespace Scan2Stage
             checkBoxRebootOpt.UseVisualStyleBackColor = true;
 
             // buttonAddDelay
-            buttonAddDelay.Location = new System.Drawing.Point(507, 239);
+            buttonAddDelay.Location = new System.Drawing.Point(507, 295);
             buttonAddDelay.Name = "buttonAddDelay";
             buttonAddDelay.Size = new System.Drawing.Size(158, 36);
             buttonAddDelay.TabIndex = 56;
@@ -3674,8 +3691,18 @@ namespace Scan2Stage
             buttonAddAction.UseVisualStyleBackColor = true;
             buttonAddAction.Click += new System.EventHandler(buttonAddAction_Click);
 
+            // buttonAddStartApp
+            buttonAddStartApp.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            buttonAddStartApp.Location = new System.Drawing.Point(507, 239);
+            buttonAddStartApp.Name = "buttonAddStartApp";
+            buttonAddStartApp.Size = new System.Drawing.Size(158, 36);
+            buttonAddStartApp.TabIndex = 57;
+            buttonAddStartApp.Text = "START APP";
+            buttonAddStartApp.UseVisualStyleBackColor = true;
+            buttonAddStartApp.Click += new System.EventHandler(buttonAddStartApp_Click);
+
             // buttonEmInsDelete
-            buttonEmInsDelete.Location = new System.Drawing.Point(507, 295);
+            buttonEmInsDelete.Location = new System.Drawing.Point(507, 351);
             buttonEmInsDelete.Name = "buttonEmInsDelete";
             buttonEmInsDelete.Size = new System.Drawing.Size(158, 36);
             buttonEmInsDelete.TabIndex = 41;

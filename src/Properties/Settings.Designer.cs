@@ -12,5 +12,14 @@ namespace Scan2Stage.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://fota.vendor.example")]
+        public string BASE_URL {
+            get {
+                return ((string)(this["BASE_URL"]));
+            }
+        }
     }
 }
