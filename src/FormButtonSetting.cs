@@ -144,6 +144,8 @@ namespace Scan2Stage
                 {
                     label.Text = button.define_name;
                 }
+                // SetMappingKey finds the row by this name.
+                label.Name = button.define_name;
                 label.Dock = DockStyle.Fill;
                 label.AutoSize = true;
                 label.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -416,10 +418,11 @@ namespace Scan2Stage
                         {
                             // Matching is by exact, case-sensitive define_name. The first matching
                             // cfg entry wins, and cfg entries with no row in the current model are
-                            // ignored. Only change_name is taken.
+                            // ignored. The action and its text are taken.
                             if (from.define_name.Equals(to.define_name))
                             {
                                 from.change_name = to.change_name;
+                                from.extend_data = to.extend_data;
                                 break;
                             }
                         }

@@ -106,6 +106,10 @@ namespace Scan2Stage
             comboBoxAPNRoamingProtocol.SelectedIndex = 0;
             comboBoxAPNEnable.SelectedIndex = 0;
             comboBoxAPNMVNOType.SelectedIndex = 0;
+            foreach (ListViewItem item in listViewAPNBearer.Items)
+                item.Checked = false;
+            foreach (ListViewItem item in listViewVOLTE.Items)
+                item.Checked = false;
         }
 
         /// <summary>
