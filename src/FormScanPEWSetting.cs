@@ -41,6 +41,43 @@ namespace Scan2Stage
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
+        /// Action types by list position (the ScanConst.ACTION_* index), grouped by the values each
+        /// one takes: one number, none, one string, two strings, two numbers.
+        /// </summary>
+        enum Action
+        {
+            UNICODE = ScanConst.ACTION_MOVE_TO_AFTER,
+            F_KEY = ScanConst.ACTION_MOVE_TO_BEFORE,
+            VIRTUAL_KEY = ScanConst.ACTION_FILL_ZERO,
+            VOLUME = ScanConst.ACTION_FILL_SPACE,
+            CONN = ScanConst.ACTION_SEND_NEXT,
+            SLEEP = ScanConst.ACTION_SEND_DELAY,
+            RING = ScanConst.ACTION_SEND_CHAR,
+            CSD = ScanConst.ACTION_MOVE_CHAR_FORWARD,
+            DELAY = ScanConst.ACTION_MOVE_CHAR_BACKWARD,
+            IME_UP = ScanConst.ACTION_REMOVE_CHAR,
+            IME_DOWN = ScanConst.ACTION_REMOVE_ALL_CHAR,
+
+            IME_SELECT = ScanConst.ACTION_MOVE_TO_START,
+            IME_HIDE = ScanConst.ACTION_REMOVE_SPACE,
+            IME_SHOW = ScanConst.ACTION_REMOVE_ALL_SPACE,
+            SHOW_TASK = ScanConst.ACTION_REMOVE_ZERO,
+
+            STRING = ScanConst.ACTION_MOVE_TO_STRING_FORWARD,
+            COPY = ScanConst.ACTION_MOVE_TO_STRING_BACKWARD,
+            CSD_ADV = ScanConst.ACTION_SEND_FIND_STRING,
+            TELEPHONE = ScanConst.ACTION_SEND_STRING,
+
+            IME_SEQ = ScanConst.ACTION_CHANGE_STRING,
+            VIBRATION = ScanConst.ACTION_CHANGE_ALL_STRING,
+
+            JPG = ScanConst.ACTION_CHANGE_CHAR,
+            VIBRATION_TIME = ScanConst.ACTION_CHANGE_ALL_CHAR,
+
+            ACTION_COUNT = ScanConst.ACTION_LAST,
+        }
+
+        /// <summary>
         /// Used by the Forms designer. No data is loaded.
         /// </summary>
         public FormScanPEWSetting()

@@ -72,6 +72,43 @@ namespace Scan2Stage
             lengthOfSecondString = secondStrLength;
             secondStringValue = secondStrVal;
         }
+
+        /// <summary>
+        /// Action types by list position (the ScanConst.ACTION_* index); grouped by the values each
+        /// one takes: one number, none, one string, two strings, two numbers.
+        /// </summary>
+        public enum ActionType
+        {
+            REMARK = ScanConst.ACTION_MOVE_TO_AFTER,
+            GOTO = ScanConst.ACTION_MOVE_TO_BEFORE,
+            DELAY = ScanConst.ACTION_FILL_ZERO,
+            START_PROCESS = ScanConst.ACTION_FILL_SPACE,
+            KILL_PROCESS = ScanConst.ACTION_SEND_NEXT,
+            VOLUME = ScanConst.ACTION_SEND_DELAY,
+            MONITOR_BRIGHTNESS = ScanConst.ACTION_SEND_CHAR,
+            MONITOR_CONTRAST = ScanConst.ACTION_MOVE_CHAR_FORWARD,
+            MONITOR_PIVOT = ScanConst.ACTION_MOVE_CHAR_BACKWARD,
+            TTS = ScanConst.ACTION_REMOVE_CHAR,
+            SOUND_PLAY_ON_TIME = ScanConst.ACTION_REMOVE_ALL_CHAR,
+
+            MONITOR_POWER_ON = ScanConst.ACTION_MOVE_TO_START,
+            MONITOR_POWER_OFF = ScanConst.ACTION_REMOVE_SPACE,
+            BEEP = ScanConst.ACTION_REMOVE_ALL_SPACE,
+            SOUND_PLAY = ScanConst.ACTION_REMOVE_ZERO,
+            SOUND_STOP = ScanConst.ACTION_REMOVE_ALL_ZERO,
+            PLAY_TTS = ScanConst.ACTION_SEND_REMAINING,
+
+            PROCESS_EXECUTION = ScanConst.ACTION_MOVE_TO_STRING_FORWARD,
+            SHELL_EXECUTION = ScanConst.ACTION_MOVE_TO_STRING_BACKWARD,
+            LABEL = ScanConst.ACTION_SEND_FIND_STRING,
+            CONDITION_GOTO = ScanConst.ACTION_SEND_STRING,
+
+            FILE_COPY = ScanConst.ACTION_CHANGE_STRING,
+            ZIP_EXTRACT = ScanConst.ACTION_CHANGE_ALL_STRING,
+
+            PROCESS_MONITOR = ScanConst.ACTION_CHANGE_CHAR,
+            COMPARE_GOTO = ScanConst.ACTION_CHANGE_ALL_CHAR,
+        }
     }
 
     /**
@@ -391,4 +428,22 @@ namespace Scan2Stage
             ActionName = name;
         }
     };
+
+    /// <summary>
+    /// Limits of the rule data: name buffer size, rules per profile, actions per rule.
+    /// </summary>
+    public static class PEW_DEFINED
+    {
+        public const int MAX_NAME_SIZE = 100;
+        public const int MAX_RULE_COUNT = ScanConst.MAX_RULE_COUNT;
+        public const int MAX_ACTION_COUNT = ScanConst.MAX_ACTION_COUNT;
+    }
+
+    /// <summary>
+    /// Every rule block (profile, rule, criteria, action) is stored as one block of this size.
+    /// </summary>
+    public static class PreferenceConstant
+    {
+        public const int BYTE_ARRAY_BLOCK_SIZE = 256;
+    }
 }

@@ -125,6 +125,73 @@ namespace Scan2Stage
         public const string RV_BSCANNER_DECODE_PARAM_TAG = @"MenuTag";
         public const string RV_BSCANNER_DECODE_PARAM_VALUE = @"TagValue";
 
+        // Value names read and written by ScanManager, each the same string as its RV_ constant.
+        public const string SCANNER_KEY = RK_SCANSETTINGS;
+        public const string SCANNER_ENABLE = RV_BSCANNER_ENABLE;
+        public const string TRIGGER_TIMEOUT = RV_BSCANNER_TRIGGERTIMEOUT;
+        public const string TRIGGER_MODE = RV_BSCANNER_TRIGGER_MODE;
+        public const string AUTOSCAN_INTERVAL = RV_BSCANNER_AUTOSCANINTERVAL;
+        public const string MULTISCAN_NUMBER = RV_BSCANNER_MULTISCAN_NUMBER;
+        public const string MULTISCAN_SEPARATOR = RV_BSCANNER_MULTISCAN_SEPARATOR;
+        public const string TOUCHSCAN_ENABLE = RV_BSCANNER_TOUCH_SCAN;
+        public const string RESULT_TYPE = RV_BSCANNER_RESULTTYPE;
+        public const string TERMINATOR = RV_BSCANNER_TERMINATOR;
+        public const string CUSTOM_INTENT_ACTION = RV_BSCANNER_CUSTOM_ACTION;
+        public const string CUSTOM_INTENT_CATEGORY = RV_BSCANNER_CUSTOM_CATEGORY;
+        public const string CUSTOM_INTENT_EXT_RESULT = RV_BSCANNER_CUSTOM_EXTRADECODERESULT;
+        public const string CUSTOM_INTENT_EXT_BYTE_VALUE = RV_BSCANNER_CUSTOM_EXTRADECODEBYTESVALUE;
+        public const string CUSTOM_INTENT_EXT_STRING_VALUE = RV_BSCANNER_CUSTOM_EXTRADECODESTRINGVALUE;
+        public const string CUSTOM_INTENT_EXT_LENGTH = RV_BSCANNER_CUSTOM_EXTRADECODELENGTH;
+        public const string CUSTOM_INTENT_EXT_LETTER = RV_BSCANNER_CUSTOM_EXTRADECODELETTER;
+        public const string CUSTOM_INTENT_EXT_MODIFIER = RV_BSCANNER_CUSTOM_EXTRADECODEMODIFIER;
+        public const string CUSTOM_INTENT_EXT_TIME = RV_BSCANNER_CUSTOM_EXTRADECODETIME;
+        public const string CUSTOM_INTENT_EXT_SYM_NAME = RV_BSCANNER_CUSTOM_EXTRASYMBOLNAME;
+        public const string CUSTOM_INTENT_EXT_SYM_ID = RV_BSCANNER_CUSTOM_EXTRASYMBOLID;
+        public const string CUSTOM_INTENT_EXT_SYM_TYPE = RV_BSCANNER_CUSTOM_EXTRASYMBOLTYPE;
+        public const string CENTERWINDOW_ENABLE = RV_BSCANNER_CENTERWINDOW;
+        public const string CENTERWINDOW_TOLERANCE = RV_BSCANNER_CENTERWINDOW_TOLERANCE;
+        public const string DECODE_MODE = RV_BSCANNER_DECODEMODE;
+        public const string DELAY_DECODING = RV_BSCANNER_DELAYDECODING;
+        public const string INVERSE_1D_MODE = RV_BSCANNER_INVERSE_1D_MODE;
+        public const string REDUNDANCY_LEVEL = RV_BSCANNER_REDUNDANCY_LEVEL;
+        public const string SECURITY_LEVEL = RV_BSCANNER_SECURITY_LEVEL;
+        public const string ONED_QUIETZONE_LEVEL = RV_BSCANNER_1D_QUIET_ZONE_LEVEL;
+        public const string INTERCHAR_GAP_SIZE = RV_BSCANNER_INTERCHARACTER_GAP_SIZE;
+        public const string MOBILE_DISPLAY_MODE = RV_BSCANNER_PHONEDISPLAY_MODE;
+        public const string POWERSAVE_MODE = RV_BSCANNER_POWERSAVEMODE;
+        public const string POWERSAVE_TIMEOUT = RV_BSCANNER_POWERSAVETIMEOUT;
+        public const string POWERSAVE_TIMEOUT_SE965 = RV_BSCANNER_POWERSAVETIMEOUT;
+        public const string IMAGER_AIMER = RV_BSCANNER_AIMER;
+        public const string IMAGER_ILLUMINATION = RV_BSCANNER_ILLUMINATION;
+        public const string IMAGER_ILLUMINATION_LEVEL = RV_BSCANNER_ILLUMINATION_LEVEL;
+        public const string AIMER_ENABLE = RV_BSCANNER_AIMERENABLE;
+        public const string AIMER_TIMEOUT = RV_BSCANNER_AIMERTIMEOUT;
+        public const string SAME_READ_VALIDATION = RV_BSCANNER_SAMEREAD_VALIDATION;
+        public const string SCAN_ANGLE = RV_BSCANNER_SCAN_ANGLE;
+        public const string LINEAR_SECURITY_LEVEL = RV_BSCANNER_SECURITYLEVEL;
+        public const string BIDIRECTIONAL = RV_BSCANNER_BIDIRECTIONAL;
+        public const string BEEP_ENABLE = RV_BSCANNER_BEEP;
+        public const string LED_ENABLE = RV_BSCANNER_LED;
+        public const string VIBRATOR_ENABLE = RV_BSCANNER_VIBRATOR;
+        public const string VIBRATOR_GOODREAD_DURATION = RV_BSCANNER_VIBSUCCESSINTERVAL;
+        public const string VIBRATOR_BADREAD_DURATION = RV_BSCANNER_VIBFAILINTERVAL;
+        public const string TRANSMIT_BARID = RV_BSCANNER_TRANSMITBARID;
+        public const string TRANSMIT_AIMID = RV_BSCANNER_SENDAIMID;
+        public const string GS_DATA = RV_BSCANNER_GROUPSEPARATOR;
+        public const string PREFIX_ENABLE = RV_BSCANNER_BPREFIX;
+        public const string SUFFIX_ENABLE = RV_BSCANNER_BPOSTFIX;
+        public const string PREFIX_DATA = RV_BSCANNER_SZPREFIX;
+        public const string SUFFIX_DATA = RV_BSCANNER_SZPOSTFIX;
+        public const string CHRACTERSET_DATA = RV_BSCANNER_SZCHARSET;
+
+        // Value names inside each symbology's own section.
+        public const string SYMBOLOGY_ENABLE = RV_BSCANNER_ENABLE;
+        public const string SYMBOLOGY_BARID = RV_BSCANNER_BARID;
+        public const string SYMBOLOGY_RANGE = @"SupportedLength";
+        public const string SYMBOLOGY_MIN = @"MinLength";
+        public const string SYMBOLOGY_MAX = @"MaxLength";
+        public const string SYMBOLOGY_REDUNDANCY = @"Redundancy";
+
         // Main
         public const int SCANNER_TYPE_UNKNOWN = -1;
         public const int SCANNER_TYPE_NONE = 0;
@@ -168,6 +235,17 @@ namespace Scan2Stage
         public const int SCANNER_TYPE_N3601 = 31;
         public const int SCANNER_TYPE_N3603 = 32;
         public const int SCANNER_TYPE_N2600 = 33;
+
+        // Scanner types passed to ScanManager.setScannerType. The first six share one default file.
+        public const int SCAN_TYPE_N5603x = SCANNER_TYPE_N6603;
+        public const int SCAN_TYPE_N5600_PDF448 = SCANNER_TYPE_EX30;
+        public const int SCAN_TYPE_N5600_VERTICAL = SCANNER_TYPE_N6703;
+        public const int SCAN_TYPE_N5600_UPCA = SCANNER_TYPE_N3601;
+        public const int SCAN_TYPE_EA31_3X = SCANNER_TYPE_N3603;
+        public const int SCAN_TYPE_EA30_3X = SCANNER_TYPE_N2600;
+        public const int SCAN_TYPE_4710IMG = SCANNER_TYPE_SE4750;
+        public const int SCAN_TYPE_EX25 = SCANNER_TYPE_EX25;
+        public const int SCAN_TYPE_SE965 = SCANNER_TYPE_SE965;
 
         //Trigger Mode
         public const int TRIGGER_MODE_ONESHOT = 0;
@@ -619,5 +697,22 @@ namespace Scan2Stage
 			SE965_KOREAN_3OF5,
 			SE965_ALL
 		};
+    }
+
+    /// <summary>
+    /// Scan engine types as the scanner type numbers name them; the six N560x-family engines share
+    /// one symbology table.
+    /// </summary>
+    public enum ScanModuleType
+    {
+        N6603 = ScanConst.SCANNER_TYPE_N6603,
+        EX25 = ScanConst.SCANNER_TYPE_EX25,
+        SE4750MR = ScanConst.SCANNER_TYPE_EX30,
+        SE965 = ScanConst.SCANNER_TYPE_SE965,
+        SE47XX = ScanConst.SCANNER_TYPE_SE4750,
+        N6703 = ScanConst.SCANNER_TYPE_N6703,
+        SE4750MR2 = ScanConst.SCANNER_TYPE_N3601,
+        N5680 = ScanConst.SCANNER_TYPE_N3603,
+        SE655X = ScanConst.SCANNER_TYPE_N2600,
     }
 }

@@ -459,7 +459,7 @@ namespace Scan2Stage
                 ScanConstArray.sPEWProfile[0].pRules[temp_idx].chRuleName = ScanConstArray.sPEWProfile[0].pRules[temp_idx+1].chRuleName;
                 ScanConstArray.sPEWProfile[0].pRules[temp_idx].chRulePAD = "";
                 ScanConstArray.sPEWProfile[0].pRules[temp_idx].pCriteria[0] = ScanConstArray.sPEWProfile[0].pRules[temp_idx+1].pCriteria[0];
-                ScanConstArray.sPEWProfile[0].pRules[temp_idx].pAction = ScanConstArray.sPEWProfile[0].pRules[temp_idx + 1].pAction;
+                Array.Copy(ScanConstArray.sPEWProfile[0].pRules[temp_idx + 1].pAction, ScanConstArray.sPEWProfile[0].pRules[temp_idx].pAction, PEW_DEFINED.MAX_ACTION_COUNT);
 
                 ScanConstArray.sRule_Buf[temp_idx].dwRuleID = ScanConstArray.sPEWProfile[0].pRules[temp_idx].dwRuleID;
                 ScanConstArray.sRule_Buf[temp_idx].dwRuleOrder = ScanConstArray.sPEWProfile[0].pRules[temp_idx].dwRuleOrder;
@@ -2686,7 +2686,7 @@ namespace Scan2Stage
                 foreach (string strSetting in settingList)
                 {
                     string s_item_key = ScanConst.SCANNER_KEY;
-                    string[] strRecord = strSetting.Split('=');
+                    string[] strRecord = strSetting.Split(new char[] { '=' }, 2);
 
                     setRegistryStringValue(s_item_key, strRecord[0], strRecord[1]);
                 }
@@ -2698,7 +2698,7 @@ namespace Scan2Stage
                 {
                     foreach(string symbologyId in symbologies.valueList)
                     {
-                        string[] record = symbologyId.Split(new char[]{'='});
+                        string[] record = symbologyId.Split(new char[]{'='}, 2);
                         setRegistryStringValue(symbologies.name, record[0], record[1]);
                     }
                 }

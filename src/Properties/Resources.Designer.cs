@@ -435,7 +435,7 @@ namespace Scan2Stage.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized resource of type System.Byte[].
+        ///   Looks up the default rule (PEW) data: profile, rule and criteria blocks of 256 bytes each.
         /// </summary>
         internal static byte[] default_pew {
             get {
@@ -697,7 +697,8 @@ namespace Scan2Stage.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MC2180.
+        ///   Looks up the default settings text of the EX25 scanners ([BScanner] section, then one
+        ///   section per symbology; name=value lines).
         /// </summary>
         internal static string ex25 {
             get {
@@ -734,7 +735,8 @@ namespace Scan2Stage.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to MC3300.
+        ///   Looks up the default settings text of the N560x-family scanners ([BScanner] section, then one
+        ///   section per symbology; name=value lines).
         /// </summary>
         internal static string n5603 {
             get {
@@ -1113,7 +1115,8 @@ namespace Scan2Stage.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SE4710.
+        ///   Looks up the default settings text of the SE47xx scanners ([BScanner] section, then one
+        ///   section per symbology; name=value lines).
         /// </summary>
         internal static string se4710 {
             get {
@@ -1122,7 +1125,8 @@ namespace Scan2Stage.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SE965.
+        ///   Looks up the default settings text of the SE965 scanners ([BScanner] section, then one
+        ///   section per symbology; name=value lines).
         /// </summary>
         internal static string se965 {
             get {
