@@ -73,7 +73,7 @@ namespace Scan2Stage.Tests
             return new ActionConfig(index, 0, number, 0, text.Length, text, 0, "");
         }
 
-        static List<string> Rules(ScanManager m)
+        internal static List<string> Rules(ScanManager m)
         {
             var rules = new List<string>();
             for (uint i = 0; i < m.getStyleCount(); i++)
