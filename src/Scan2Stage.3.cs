@@ -224,7 +224,7 @@ namespace Scan2Stage
         /**
          * [QRCode] Make QR-Code file with setting data
          **/
-        private Scan2StageEntity getJObject()
+        internal Scan2StageEntity getJObject()
         {
             Scan2StageEntity entity = new Scan2StageEntity();
             getScheduleConfig(ref entity);
