@@ -115,5 +115,23 @@ namespace Scan2Stage.Tests
             }
             finally { f.Close(); }
         }
+
+        [Fact]
+        public void WirelessFormKeepsEveryFieldAndWifiOnlyDisablesHotspot()
+        {
+            CheckForm(() => new FormWireless(), f => f.GetWirelessConfig(), (f, c) => f.SetWirelessConfig(c), f => f.initValue());
+
+            var w = Shown(new FormWireless());
+            try
+            {
+                Control hotspot = Ui.All(w).Single(c => c.Name == "groupBoxHotspot");
+                w.setWifiOption(true);
+                w.initValue();
+                Assert.False(hotspot.Enabled);
+                w.setWifiOption(false);
+                Assert.True(hotspot.Enabled);
+            }
+            finally { w.Close(); }
+        }
     }
 }
