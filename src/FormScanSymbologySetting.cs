@@ -23,6 +23,9 @@ namespace Scan2Stage
         {
             InitializeComponent();
             mScanManager = scanManager;
+            // Mono keeps a ListView's selection only once its handle exists, and this form stays
+            // hidden until its panel is shown, so the handle is made here.
+            IntPtr listHandle = listView_symbologies.Handle;
         }
 
         #endregion
