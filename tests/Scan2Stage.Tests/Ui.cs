@@ -53,6 +53,14 @@ namespace Scan2Stage.Tests
             throw new InvalidOperationException("no button " + text + " on " + f.Text);
         }
 
+        /// <summary>Answers a Mono file dialog: types path into its file-name box and clicks button.</summary>
+        public static void ChooseFile(Form dialog, string path, string button)
+        {
+            foreach (Control c in All(dialog))
+                if (c.GetType() == typeof(ComboBox) && c.Text == "") { c.Text = path; break; }
+            Click(dialog, button);
+        }
+
         /// <summary>Every control under c.</summary>
         public static IEnumerable<Control> All(Control c)
         {
