@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using System.Security;
 
@@ -207,7 +208,8 @@ namespace Scan2Stage
 
         private void buttonEnableAll_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem Item in listViewGmsDisablePackage.Items)
+            // Mono walks the live item list (.NET a copy), so moving items while walking it skips some: walk a copy.
+            foreach (ListViewItem Item in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
             {
                 listViewGmsDisablePackage.Items.Remove(Item);
                 listViewGmsEnablePackage.Items.Add(Item);
@@ -216,7 +218,8 @@ namespace Scan2Stage
 
         private void buttonEnableChrome_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem Item in listViewGmsEnablePackage.Items)
+            // Mono walks the live item list (.NET a copy), so moving items while walking it skips some: walk a copy.
+            foreach (ListViewItem Item in listViewGmsEnablePackage.Items.Cast<ListViewItem>().ToList())
             {
                 if (!(Item.Text.Equals("Phone") || Item.Text.Equals("Message") || Item.Text.Equals("Contacts")
                         || Item.Text.Equals("Chrome")
@@ -228,7 +231,7 @@ namespace Scan2Stage
                 }
             }
 
-            foreach (ListViewItem Item in listViewGmsDisablePackage.Items)
+            foreach (ListViewItem Item in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
             {
                 if (Item.Text.Equals("Phone") || Item.Text.Equals("Message") || Item.Text.Equals("Contacts")
                         || Item.Text.Equals("Chrome")
@@ -243,7 +246,8 @@ namespace Scan2Stage
 
         private void buttonEnableMaps_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem Item in listViewGmsEnablePackage.Items)
+            // Mono walks the live item list (.NET a copy), so moving items while walking it skips some: walk a copy.
+            foreach (ListViewItem Item in listViewGmsEnablePackage.Items.Cast<ListViewItem>().ToList())
             {
                 if (!(Item.Text.Equals("Phone") || Item.Text.Equals("Message") || Item.Text.Equals("Contacts")
                         || Item.Text.Equals("Maps")
@@ -255,7 +259,7 @@ namespace Scan2Stage
                 }
             }
 
-            foreach (ListViewItem Item in listViewGmsDisablePackage.Items)
+            foreach (ListViewItem Item in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
             {
                 if (Item.Text.Equals("Phone") || Item.Text.Equals("Message") || Item.Text.Equals("Contacts")
                         || Item.Text.Equals("Maps")
@@ -297,7 +301,8 @@ namespace Scan2Stage
 
         private void buttonDisableAll_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem Item in listViewGmsEnablePackage.Items)
+            // Mono walks the live item list (.NET a copy), so moving items while walking it skips some: walk a copy.
+            foreach (ListViewItem Item in listViewGmsEnablePackage.Items.Cast<ListViewItem>().ToList())
             {
                 listViewGmsEnablePackage.Items.Remove(Item);
                 listViewGmsDisablePackage.Items.Add(Item);

@@ -42,7 +42,8 @@ namespace Scan2Stage
                 }
                 if (st.Equals("radioButtonGMSEnableAll")) // GMS All Show
                 {
-                    foreach (ListViewItem lv in listViewGmsDisablePackage.Items)
+                    // Mono walks the live item list (.NET a copy), so moving items while walking it skips some: the loops here walk a copy.
+                    foreach (ListViewItem lv in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
                     {
                         listViewGmsDisablePackage.Items.Remove(lv);
                         listViewGmsEnablePackage.Items.Add(lv);
@@ -54,7 +55,7 @@ namespace Scan2Stage
                     // visible. Option 2 below keeps Maps instead of Chrome. The first pass moves
                     // every other app into the disabled list, and the second pass pulls the kept
                     // apps back from it. Matching is on the exact text shown in the list.
-                    foreach (ListViewItem lv in listViewGmsEnablePackage.Items)
+                    foreach (ListViewItem lv in listViewGmsEnablePackage.Items.Cast<ListViewItem>().ToList())
                     {
                         if (lv.Text.Equals("Phone") || lv.Text.Equals("Message")
                             || lv.Text.Equals("Contacts") || lv.Text.Equals("Chrome") || lv.Text.Equals("Google Korean Input")
@@ -70,7 +71,7 @@ namespace Scan2Stage
                         }
                     }
 
-                    foreach (ListViewItem lv in listViewGmsDisablePackage.Items)
+                    foreach (ListViewItem lv in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
                     {
                         if (lv.Text.Equals("Phone") || lv.Text.Equals("Message")
                             || lv.Text.Equals("Contacts") || lv.Text.Equals("Chrome") || lv.Text.Equals("Google Korean Input")
@@ -84,7 +85,7 @@ namespace Scan2Stage
                 }
                 else if (rb.Name.Equals("radioButtonGMSEnableOpt2"))
                 {
-                    foreach (ListViewItem lv in listViewGmsEnablePackage.Items)
+                    foreach (ListViewItem lv in listViewGmsEnablePackage.Items.Cast<ListViewItem>().ToList())
                     {
                         if (lv.Text.Equals("Phone") || lv.Text.Equals("Message") ||
                             lv.Text.Equals("Contacts") || lv.Text.Equals("Maps")
@@ -100,7 +101,7 @@ namespace Scan2Stage
                             listViewGmsDisablePackage.Items.Add(lv);
                         }
                     }
-                    foreach (ListViewItem lv in listViewGmsDisablePackage.Items)
+                    foreach (ListViewItem lv in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
                     {
                         if (lv.Text.Equals("Phone") || lv.Text.Equals("Message") ||
                             lv.Text.Equals("Contacts") || lv.Text.Equals("Maps")
@@ -115,7 +116,7 @@ namespace Scan2Stage
                 }
                 else if (rb.Name.Equals("radioButtonGMSDisableAll"))
                 {
-                    foreach (ListViewItem lv in listViewGmsEnablePackage.Items)
+                    foreach (ListViewItem lv in listViewGmsEnablePackage.Items.Cast<ListViewItem>().ToList())
                     {
                         listViewGmsEnablePackage.Items.Remove(lv);
                         listViewGmsDisablePackage.Items.Add(lv);

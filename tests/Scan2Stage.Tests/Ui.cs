@@ -9,12 +9,13 @@ namespace Scan2Stage.Tests
     {
         /// <summary>
         /// Runs action; each modal window it opens is handed to answer (in order) once it shows, then closed
-        /// if answer left it open. The title and texts of every modal window seen are returned.
+        /// if answer left it open. The title and texts of every modal window seen are returned. Windows
+        /// already open are left alone, so an answer may itself call Modal for a window its click opens.
         /// </summary>
         public static List<string> Modal(Action action, params Action<Form>[] answers)
         {
             var seen = new List<string>();
-            var handled = new HashSet<Form>();
+            var handled = new HashSet<Form>(GetOpenForms());
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -51,6 +52,18 @@ namespace Scan2Stage.Tests
             foreach (Control c in All(f))
                 if (c is Button && c.Text.Replace("&", "") == text) { ((Button)c).PerformClick(); return; }
             throw new InvalidOperationException("no button " + text + " on " + f.Text);
+        }
+
+        /// <summary>
+        /// Answers a file dialog (on Mono a modal form): types path into its file-name box and clicks
+        /// Open or Save.
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            foreach (Control c in All(dialog))
+                if (c.GetType() == typeof(ComboBox) && c.Text == "") { c.Text = path; break; }
+            foreach (Control c in All(dialog))
+                if (c is Button && (c.Text == "Open" || c.Text == "Save")) { ((Button)c).PerformClick(); return; }
         }
 
         /// <summary>Every control under c.</summary>
