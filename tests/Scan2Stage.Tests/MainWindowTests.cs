@@ -28,7 +28,7 @@ namespace Scan2Stage.Tests
 
         public void Dispose()
         {
-            w.Close();
+            if (!w.IsDisposed) w.Close();
             Directory.Delete(dir, true);
         }
 
@@ -274,7 +274,7 @@ namespace Scan2Stage.Tests
             Answer("buttonAddAction", f =>
             {
                 Set(f, "comboBoxExtrType", "Int"); Set(f, "textBoxString", "5"); Set(f, "buttonAddStr", null);
-                C(f, "groupBox4").Visible = true;
+                C(f, "groupBox4").Visible = true; // the array group starts hidden
                 Set(f, "comboBoxExtrArray", "String"); Set(f, "textBoxExtrArray", "s"); Set(f, "buttonAddArr", null);
                 Ui.Click(f, "OK");
             });
