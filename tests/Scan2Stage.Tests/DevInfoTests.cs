@@ -48,7 +48,7 @@ namespace Scan2Stage.Tests
             Application.DoEvents();
             var seen = Ui.Modal(() => Get<ToolStripMenuItem>(w, "readDeviceInfoToolStripMenuItem").PerformClick(),
                 f => Ui.Click(f, "Yes"),
-                f => Ui.ChooseFile(f, file, "Open"));
+                f => Ui.ChooseFile(f, file));
             Assert.Contains("devinfo.html file is loaded", seen.Last());
             return w;
         }
