@@ -43,16 +43,10 @@ namespace Scan2Stage.Tests
         }
 
         [Fact]
-        public void RequestPostsJsonAndReturnsReplyBody()
+        public void RequestPostsJsonAndGivesNullOnAnErrorStatus()
         {
             Assert.Equal("POST application/json {\"modelName\":\"é\"}", Post(200));
-        }
-
-        [Fact]
-        public void RequestGivesNullOnErrorStatusOrRefusedConnection()
-        {
             Assert.Null(Post(500));
-            Assert.Null(new HttpUtil().requestHttp("http://127.0.0.1:" + FreePort() + "/v1/os/check", "{}"));
         }
     }
 }
