@@ -238,8 +238,6 @@ namespace Scan2Stage
             // Assumes the random-minutes combo box has at least five items; a shorter list makes
             // this assignment throw.
             comboBoxRandomValue.SelectedIndex = 4;
-            // Clearing the job list drops every scheduled job, not just the selection.
-            treeViewJobList.Nodes.Clear();
             labelSyncRandom.Enabled = false;
             labelSyncTime.Enabled = false;
             labelSyncUrl.Enabled = false;
@@ -424,6 +422,8 @@ namespace Scan2Stage
             radioButtonESUpdateWeb.Checked = false;
             radioButtonESUpdateCustom.Checked = false;
             checkBoxApplySetting.Checked = false;
+            // Clearing the job list drops every scheduled job, not just the selection.
+            treeViewJobList.Nodes.Clear();
 
             groupBoxScannerSet.Enabled = false;
             // SelectedIndex 1 picks the second scanner type. loadScannerSetting then reads
