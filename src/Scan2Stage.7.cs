@@ -172,13 +172,13 @@ namespace Scan2Stage
         private void scan2StageProvisoningToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string[] qrUrl = File.ReadAllLines(@"QRcodeUrl.config", Encoding.UTF8);
-            Process.Start(qrUrl[0]);
+            openUrl(qrUrl[0]);
         }
 
         private void galteTecToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string[] qrUrl = File.ReadAllLines(@"QRcodeUrl.config", Encoding.UTF8);
-            Process.Start(qrUrl[1]);
+            openUrl(qrUrl[1]);
         }
 
         /// <summary>
@@ -283,12 +283,21 @@ namespace Scan2Stage
         ////Each Guide provided by in button what provision to device.
         private void scheduleSettingGuideToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(@"http://www.vendor.example/web/scan2stage-about.html");
+            openUrl(@"http://www.vendor.example/web/scan2stage-about.html");
         }
 
         private void gMSPToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start(@"http://www.vendor.example/web/scan2stage-guide.html");
+            openUrl(@"http://www.vendor.example/web/scan2stage-guide.html");
+        }
+
+        // Mono's Process.Start(url) looks for a file of that name, so on Unix the desktop's own opener gets the address.
+        private void openUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", url);
+            else
+                Process.Start(url);
         }
 
         private void checkForUpdateToolStripMenuItem_Click(object sender, EventArgs e)
@@ -300,7 +309,7 @@ namespace Scan2Stage
         private void cAFileInstallQRcodeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             String[] qrUrl = File.ReadAllLines(@"QRcodeUrl.config", Encoding.UTF8);
-            Process.Start(qrUrl[2]);
+            openUrl(qrUrl[2]);
         }
 
         ////end section

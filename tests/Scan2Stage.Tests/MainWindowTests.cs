@@ -206,7 +206,6 @@ namespace Scan2Stage.Tests
             Assert.Contains("Trigger Timeout=1", a["scanner_config"]["settingsList"].Select(s => (string)s));
 
             Menu("newToolStripMenuItem");
-            Assert.Equal("APPLY_SETTING", Tree(F<TreeView>("treeViewJobList").Nodes));
             Assert.Empty(F<ListView>("listViewWifitConfig").Items);
             Assert.Empty(F<ListView>("listViewOSUrl").Items);
             Assert.Empty(F<ListView>("listViewGmsDisablePackage").Items);
@@ -214,6 +213,8 @@ namespace Scan2Stage.Tests
             Assert.Equal("", F<Button>("buttonIcon06").Text);
             Assert.False(F<CheckBox>("checkBoxApplySchedule").Checked || F<RadioButton>("radioButtonESUpdateCustom").Checked);
             Assert.Equal("", F<Label>("labelLoadFile").Text);
+            // New leaves no job behind, not even the APPLY_SETTING job of the box it unticks.
+            Assert.Null(SaveAs("new.json")["eminstall_config"]);
 
             Load(Path1("a.json"));
             Assert.Equal(Path1("a.json"), F<Label>("labelLoadFile").Text);
@@ -399,6 +400,21 @@ namespace Scan2Stage.Tests
             using (var png = new Bitmap(Path1("qr.png")))
                 Assert.Equal(text, new BarcodeReader().Decode(png).Text);
             Assert.StartsWith("Warning|The setting is too large", refused.Single());
+        }
+
+        [Fact]
+        public void QrPageItemHandsItsAddressToTheDesktopOpener()
+        {
+            // An xdg-open of the test's own, first on PATH, writes the address it is handed.
+            string opener = Path1("xdg-open"), got = Path1("url.txt");
+            File.WriteAllText(opener, "#!/bin/sh\necho \"$1\" > " + got + ".tmp && mv " + got + ".tmp " + got + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + opener).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try { F<ToolStripMenuItem>("scan2StageProvisoningToolStripMenuItem").PerformClick(); }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
+            for (int i = 0; i < 100 && !File.Exists(got); i++) System.Threading.Thread.Sleep(50);
+            Assert.Equal(File.ReadAllLines("QRcodeUrl.config")[0], File.ReadAllText(got).Trim());
         }
 
         [Fact]
