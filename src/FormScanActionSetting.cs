@@ -224,10 +224,15 @@ namespace Scan2Stage
                 case (int)ActionConfig.ActionType.MONITOR_PIVOT:
                 case (int)ActionConfig.ActionType.TTS:
                 case (int)ActionConfig.ActionType.SOUND_PLAY_ON_TIME:
-                    // Convert.ToInt32 needs a non-empty digit string within Int32 range. The key
+                    // The box must hold a non-empty digit string within Int32 range. The key
                     // filter limits which characters can be typed, but it does not fill an empty
-                    // box.
-                    this.mActionInfo.firstNumberValue = Convert.ToInt32(this.textBox_first_number_value.Text);
+                    // box, so the dialog stays open until the value can be read.
+                    int singleNumber;
+                    if (!int.TryParse(this.textBox_first_number_value.Text, out singleNumber)) {
+                        this.textBox_first_number_value.Focus();
+                        return;
+                    } // END if
+                    this.mActionInfo.firstNumberValue = singleNumber;
                     break;
                     
                 case (int)ActionConfig.ActionType.MONITOR_POWER_ON:
@@ -258,8 +263,18 @@ namespace Scan2Stage
 
                 case (int)ActionConfig.ActionType.PROCESS_MONITOR:
                 case (int)ActionConfig.ActionType.COMPARE_GOTO:
-                    this.mActionInfo.firstNumberValue = Convert.ToInt32(this.textBox_first_number_value.Text);
-                    this.mActionInfo.secondNumberValue = Convert.ToInt32(this.textBox_second_number_value.Text);
+                    int firstNumber;
+                    int secondNumber;
+                    if (!int.TryParse(this.textBox_first_number_value.Text, out firstNumber)) {
+                        this.textBox_first_number_value.Focus();
+                        return;
+                    } // END if
+                    if (!int.TryParse(this.textBox_second_number_value.Text, out secondNumber)) {
+                        this.textBox_second_number_value.Focus();
+                        return;
+                    } // END if
+                    this.mActionInfo.firstNumberValue = firstNumber;
+                    this.mActionInfo.secondNumberValue = secondNumber;
                     break; 
 
                 default:
