@@ -75,6 +75,12 @@ namespace Scan2Stage
             comboBox_terminator.Items.Clear();
             comboBox_terminator.Items.AddRange(ScanConstArray.terminator_entries);
 
+            comboBox_singlescan_enable.Enabled = true;
+            comboBox_autoscan_enable.Enabled = true;
+            comboBox_contiscan_enable.Enabled = true;
+            comboBox_multi_onebyone_enable.Enabled = true;
+            comboBox_multi_once_enable.Enabled = true;
+
             // Scanner types 18 and 23 lose both multi-scan modes, and type 27 loses only the
             // one-by-one mode. Any other type leaves both as they are.
             int scannerType = mScanManager.getScannerType();
@@ -99,12 +105,6 @@ namespace Scan2Stage
                     comboBox_multi_once_enable.Enabled = false;
                     break;
             }
-
-            comboBox_singlescan_enable.Enabled = false;
-            comboBox_autoscan_enable.Enabled = false;
-            comboBox_contiscan_enable.Enabled = false;
-            comboBox_multi_onebyone_enable.Enabled = false;
-            comboBox_multi_once_enable.Enabled = false;
         }
 
         /// <summary>
@@ -286,6 +286,7 @@ namespace Scan2Stage
         private void ComboBox_trigger_timeout_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = comboBox_trigger_timeout.SelectedIndex;
+            if (index < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.TRIGGER_TIMEOUT, ScanConstArray.trigger_timeout_values[index]);
         }
 
@@ -445,18 +446,21 @@ namespace Scan2Stage
         private void ComboBox_autoscan_interval_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = comboBox_autoscan_interval.SelectedIndex;
+            if (index < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.AUTOSCAN_INTERVAL, ScanConstArray.auto_scan_interval_values[index]);
         }
 
         private void ComboBox_multiscan_number_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = comboBox_multiscan_number.SelectedIndex;
+            if (index < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.MULTISCAN_NUMBER, ScanConstArray.multi_scan_number_values[index]);
         }
 
         private void ComboBox_multiscan_separator_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = comboBox_multiscan_separator.SelectedIndex;
+            if (index < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.MULTISCAN_SEPARATOR, ScanConstArray.multi_scan_separator_values[index]);
         }
 
@@ -476,6 +480,7 @@ namespace Scan2Stage
         private void ComboBox_result_type_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = comboBox_result_type.SelectedIndex;
+            if (index < 0) return;
             int result_type = ScanConstArray.result_type_values[index];
 
             mScanManager.setNumberSetting(ScanConst.SettingIndex.RESULT_TYPE, result_type);
@@ -515,6 +520,7 @@ namespace Scan2Stage
         private void ComboBox_terminator_SelectedIndexChanged(object sender, EventArgs e)
         {
             int index = comboBox_terminator.SelectedIndex;
+            if (index < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.TERMINATOR, ScanConstArray.terminator_values[index]);
         }
 
