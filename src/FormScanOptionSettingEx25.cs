@@ -84,6 +84,7 @@ namespace Scan2Stage
         private void ComboBox_centerwindow_tolerance_ex25_SelectedIndexChanged(object sender, EventArgs e)
         {
             int value = comboBox_centerwindow_tolerance_ex25.SelectedIndex;
+            if (value < 0) return;
             // The scanner receives the mapped value from the values table, not the list position.
             mScanManager.setNumberSetting(ScanConst.SettingIndex.CENTERWINDOW_TOLERANCE, ScanConstArray.center_window_tolerance_values[value]);
         }
@@ -107,12 +108,14 @@ namespace Scan2Stage
         private void ComboBox_prefocus_timeout_ex25_SelectedIndexChanged(object sender, EventArgs e)
         {
             int value = comboBox_prefocus_timeout_ex25.SelectedIndex;
+            if (value < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.PRE_FOCUS_TIMEOUT, ScanConstArray.pre_aimer_timeout_values[value]);
         }
 
         private void ComboBox_same_read_validation_ex25_SelectedIndexChanged(object sender, EventArgs e)
         {
             int value = comboBox_same_read_validation_ex25.SelectedIndex;
+            if (value < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.SAME_READ_VALIDATION, ScanConstArray.same_read_validation_values[value]);
         }
 
