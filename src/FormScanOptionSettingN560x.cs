@@ -100,24 +100,28 @@ namespace Scan2Stage
         private void ComboBox_centerwindow_tolerance_SelectedIndexChanged(object sender, EventArgs e)
         {
             int idx = comboBox_centerwindow_tolerance.SelectedIndex;
+            if (idx < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.CENTERWINDOW_TOLERANCE, ScanConstArray.center_window_tolerance_values[idx]);
         }
 
         private void ComboBox_decode_mode_SelectedIndexChanged(object sender, EventArgs e)
         {
             int idx = comboBox_decode_mode.SelectedIndex;
+            if (idx < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.DECODE_MODE, ScanConstArray.decode_mode_values[idx]);
         }
 
         private void ComboBox_delay_decoding_SelectedIndexChanged(object sender, EventArgs e)
         {
             int idx = comboBox_delay_decoding.SelectedIndex;
+            if (idx < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.DELAY_DECODING, ScanConstArray.delay_before_decoding_values[idx]);
         }
 
         private void ComboBox_inverse_1d_SelectedIndexChanged(object sender, EventArgs e)
         {
             int idx = comboBox_inverse_1d.SelectedIndex;
+            if (idx < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.INVERSE_1D_MODE, ScanConstArray.inverse_1d_mode_values[idx]);
         }
 
@@ -158,7 +162,7 @@ namespace Scan2Stage
             // the reset.
             if (textBox_powersave_timeout.Text.Length > 0)
             {
-                val = Convert.ToInt32(textBox_powersave_timeout.Text);
+                int.TryParse(textBox_powersave_timeout.Text, out val);
             }
 
             // Accepted range is 1 to 65535; for example 0 or 70000 is rejected.
