@@ -689,7 +689,7 @@ namespace Scan2Stage
         {
             int dataLength = 0;
             if(textBox_pew_condition_data_length.Text.Length > 0)
-                dataLength = Convert.ToInt32(textBox_pew_condition_data_length.Text);
+                int.TryParse(textBox_pew_condition_data_length.Text, out dataLength);
 
             ConditionConfig conditionInfo = new ConditionConfig();
             // The value is written to the set currently selected in the list. If the read fails,
@@ -730,7 +730,7 @@ namespace Scan2Stage
         {
             int stringPosition = 0;
             if (textBox_pew_condition_string_position.Text.Length > 0)
-                stringPosition = Convert.ToInt32(textBox_pew_condition_string_position.Text);
+                int.TryParse(textBox_pew_condition_string_position.Text, out stringPosition);
 
             ConditionConfig conditionInfo = new ConditionConfig();
             if (mScanManager.getConditionInfo(ref conditionInfo, (uint)listBox_styles.SelectedIndex))
@@ -759,6 +759,8 @@ namespace Scan2Stage
 
         private void Button_action_delete_Click(object sender, EventArgs e)
         {
+            if (listView_actions.SelectedItems.Count < 1) return;
+
             if (mScanManager.deleteActionInfo((uint)listBox_styles.SelectedIndex, (uint)listView_actions.SelectedItems[0].Index))
             {
                 // After a delete the first row is selected, since the old index may be past the
@@ -769,6 +771,8 @@ namespace Scan2Stage
 
         private void Button_action_modify_Click(object sender, EventArgs e)
         {
+            if (listView_actions.SelectedItems.Count < 1) return;
+
             ActionConfig actionInfo = new ActionConfig();
             if (mScanManager.getActionInfo(ref actionInfo, (uint)listBox_styles.SelectedIndex, (uint)listView_actions.SelectedItems[0].Index))
             {
@@ -783,8 +787,8 @@ namespace Scan2Stage
 
         private void Button_action_up_Click(object sender, EventArgs e)
         {
-            // The move buttons read SelectedItems[0], so an empty list returns before reaching it.
-            if (listView_actions.Items.Count < 1) return;
+            // The move buttons read SelectedItems[0], so an empty selection returns before reaching it.
+            if (listView_actions.SelectedItems.Count < 1) return;
 
             ActionConfig actionInfo = new ActionConfig();
             if (mScanManager.getActionInfo(ref actionInfo, (uint)listBox_styles.SelectedIndex, (uint)listView_actions.SelectedItems[0].Index))
@@ -802,7 +806,7 @@ namespace Scan2Stage
 
         private void Button_action_down_Click(object sender, EventArgs e)
         {
-            if (listView_actions.Items.Count < 1) return;
+            if (listView_actions.SelectedItems.Count < 1) return;
 
             ActionConfig actionInfo = new ActionConfig();
             if (mScanManager.getActionInfo(ref actionInfo, (uint)listBox_styles.SelectedIndex, (uint)listView_actions.SelectedItems[0].Index))
