@@ -383,6 +383,10 @@ namespace Scan2Stage
                 var symIndex = mScanManager.getSymIndexyList();
                 var symSetting = mScanManager.getSymbologyList();
 
+                if (listView_symbologies.SelectedIndices.Count == 0)
+                {
+                    return;
+                }
                 int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -401,6 +405,10 @@ namespace Scan2Stage
             {
                 var symIndex = mScanManager.getSymIndexyList();
                 var symSetting = mScanManager.getSymbologyList();
+                if (listView_symbologies.SelectedIndices.Count == 0)
+                {
+                    return;
+                }
                 int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -422,13 +430,18 @@ namespace Scan2Stage
                 var symIndex = mScanManager.getSymIndexyList();
                 var symSetting = mScanManager.getSymbologyList();
 
+                if (listView_symbologies.SelectedIndices.Count == 0)
+                {
+                    return;
+                }
                 int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
 
                 // Save the symbology redundancy.
-                int redundancy = Convert.ToInt32(textBox_sym_redundancy.Text);
+                int redundancy;
+                if (!int.TryParse(textBox_sym_redundancy.Text, out redundancy)) return;
                 // Two digits allow up to 99, and anything above 10 is clamped. For example, typing
                 // 25 becomes 10. Rewriting Text re-enters this handler with "10" before the outer
                 // save runs.
@@ -447,6 +460,10 @@ namespace Scan2Stage
             {
                 var symIndex = mScanManager.getSymIndexyList();
                 var symSetting = mScanManager.getSymbologyList();
+                if (listView_symbologies.SelectedIndices.Count == 0)
+                {
+                    return;
+                }
                 int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -463,7 +480,7 @@ namespace Scan2Stage
 
         private void TextBox_sym_redundancy_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits and Backspace are accepted, so Convert.ToInt32 sees only typed digits.
+            // Only digits and Backspace can be typed; pasted text that is no number is not saved.
             if (!Char.IsDigit(e.KeyChar) && e.KeyChar != Convert.ToChar(Keys.Back))
             {
                 e.Handled = true;
@@ -475,6 +492,10 @@ namespace Scan2Stage
             var symIndex = mScanManager.getSymIndexyList();
             var symSetting = mScanManager.getSymbologyList();
 
+            if (listView_symbologies.SelectedIndices.Count == 0)
+            {
+                return;
+            }
             int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
             ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -497,6 +518,10 @@ namespace Scan2Stage
             {
                 var symIndex = mScanManager.getSymIndexyList();
                 var symSetting = mScanManager.getSymbologyList();
+                if (listView_symbologies.SelectedIndices.Count == 0)
+                {
+                    return;
+                }
                 int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -504,6 +529,7 @@ namespace Scan2Stage
 
 
                 int value = mScanManager.getDefSymSetting(ScanConst.SettingIndex.SYMBOLOGY_MIN_LENGTH, symbologyName);
+                value = (int)Math.Min(value, numericUpDown_min_length.Maximum);
                 // Assigning Value saves the default through ValueChanged when it differs. Text is
                 // set as well because an unchanged Value does not redraw the cleared box.
                 this.numericUpDown_min_length.Value = value;
@@ -516,6 +542,10 @@ namespace Scan2Stage
             var symIndex = mScanManager.getSymIndexyList();
             var symSetting = mScanManager.getSymbologyList();
 
+            if (listView_symbologies.SelectedIndices.Count == 0)
+            {
+                return;
+            }
             int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
             ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -533,6 +563,10 @@ namespace Scan2Stage
             {
                 var symIndex = mScanManager.getSymIndexyList();
                 var symSetting = mScanManager.getSymbologyList();
+                if (listView_symbologies.SelectedIndices.Count == 0)
+                {
+                    return;
+                }
                 int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
@@ -540,6 +574,7 @@ namespace Scan2Stage
 
 
                 int value = mScanManager.getDefSymSetting(ScanConst.SettingIndex.SYMBOLOGY_MAX_LENGTH, symbologyName);
+                value = (int)Math.Max(value, numericUpDown_max_length.Minimum);
                 this.numericUpDown_max_length.Value = value;
                 numericUpDown_max_length.Controls.Owner.Text = value.ToString();
             }
@@ -560,6 +595,10 @@ namespace Scan2Stage
             var symIndex = mScanManager.getSymIndexyList();
             var symSetting = mScanManager.getSymbologyList();
 
+            if (listView_symbologies.SelectedIndices.Count == 0)
+            {
+                return;
+            }
             int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
 
             ScanConst.SymIndex sIndex = symIndex[selectedIdx];
