@@ -97,8 +97,12 @@ namespace Scan2Stage
 			// shown. A number that is not in the array gives -1, which leaves no row selected.
 			comboBox_change_gs.SelectedIndex = Array.IndexOf(ScanConstArray.wedge_group_separator_values, changeGS);
 			
+			textBox_prefix.TextChanged -= TextBox_prefix_TextChanged;
+			textBox_suffix.TextChanged -= TextBox_suffix_TextChanged;
 			textBox_prefix.Text = mScanManager.getStringSetting(ScanConst.SettingIndex.PREFIX_DATA);
 			textBox_suffix.Text = mScanManager.getStringSetting(ScanConst.SettingIndex.SUFFIX_DATA);
+			textBox_prefix.TextChanged += TextBox_prefix_TextChanged;
+			textBox_suffix.TextChanged += TextBox_suffix_TextChanged;
 			
 			string charset = mScanManager.getStringSetting(ScanConst.SettingIndex.CHRACTERSET_DATA);
 			// The charset is stored as the entry text itself, so only an exact string match
@@ -123,13 +127,14 @@ namespace Scan2Stage
 		private void ComboBox_change_gs_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int index = comboBox_change_gs.SelectedIndex;
+			if (index < 0) return;
 			// The entries and values arrays must line up by position, so the selected row maps to
 			// its value.
 			mScanManager.setNumberSetting(ScanConst.SettingIndex.GS_DATA, ScanConstArray.wedge_group_separator_values[index]);
 		}
 		
 		/// <summary>
-		/// Also raised when loadWedgeSetting assigns text that differs from the current text.
+		/// Not raised when loadWedgeSetting assigns the stored text.
 		/// </summary>
 		private void TextBox_prefix_TextChanged(object sender, EventArgs e)
 		{
@@ -148,6 +153,7 @@ namespace Scan2Stage
 		private void ComboBox_charset_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int index = comboBox_charset.SelectedIndex;
+			if (index < 0) return;
 			mScanManager.setStringSetting(ScanConst.SettingIndex.CHRACTERSET_DATA, ScanConstArray.wedge_charset_entries[index]);
 		}
 		
