@@ -85,43 +85,45 @@ namespace Scan2Stage
             BackgroundWorker bgWorker = new BackgroundWorker();
             bgWorker.DoWork += (object sender, DoWorkEventArgs arguments) =>
             {
-                try
+                this.Invoke((MethodInvoker)delegate
                 {
-                    // The body touches form controls directly from the worker thread rather than
-                    // the UI thread.
-                    initItemValue();
-                    // Scanner type is reset to -1 first; 32 is set only when index 1 is already
-                    // selected, otherwise the combo is moved to index 1.
-                    getScanManager().setScannerType(-1);
-                    if (comboBoxScannerType.SelectedIndex == 1)
+                    try
                     {
-                        getScanManager().setScannerType(32);
-                        loadScannerSetting();
+                        // The body touches form controls, so it is marshalled to the UI thread.
+                        initItemValue();
+                        // Scanner type is reset to -1 first; 32 is set only when index 1 is already
+                        // selected, otherwise the combo is moved to index 1.
+                        getScanManager().setScannerType(-1);
+                        if (comboBoxScannerType.SelectedIndex == 1)
+                        {
+                            getScanManager().setScannerType(32);
+                            loadScannerSetting();
+                        }
+                        else
+                        {
+                            comboBoxScannerType.SelectedIndex = 1;
+                        }
+
+                        checkBox_turn_scanner_on.Checked = true;
+
+                        String filePath = filename;  // The file to use. Need "using System.IO;" for this
+                    
+                        string jsonData = File.ReadAllText(filePath);
+                        Scan2StageEntity entity = JsonConvert.DeserializeObject<Scan2StageEntity>(jsonData);
+                        loadValue(entity);
+                    
+                        mLoadFilePath = filePath;
+                        labelLoadFile.Text = filePath;
+
+                        readDeviceInfoToolStripMenuItem.Enabled = false;
                     }
-                    else
+                    catch (Exception)
                     {
-                        comboBoxScannerType.SelectedIndex = 1;
+                        // Any failure in reading, parsing or filling the form gives the same generic
+                        // message; controls set before the failure keep their new values.
+                        MessageBox.Show("Load Fail!", "Warning");
                     }
-
-                    checkBox_turn_scanner_on.Checked = true;
-
-                    String filePath = filename;  // The file to use. Need "using System.IO;" for this
-                    
-                    string jsonData = File.ReadAllText(filePath);
-                    Scan2StageEntity entity = JsonConvert.DeserializeObject<Scan2StageEntity>(jsonData);
-                    loadValue(entity);
-                    
-                    mLoadFilePath = filePath;
-                    labelLoadFile.Text = filePath;
-
-                    readDeviceInfoToolStripMenuItem.Enabled = false;
-                }
-                catch (Exception)
-                {
-                    // Any failure in reading, parsing or filling the form gives the same generic
-                    // message; controls set before the failure keep their new values.
-                    MessageBox.Show("Load Fail!", "Warning");
-                }
+                });
             };
             // Runs after DoWork ends, even after a caught failure, so the modal window always
             // closes.
