@@ -714,6 +714,7 @@ namespace Scan2Stage
                                 formButtonSetting.SetMappingKey(line);
                             }
                         }
+                        sr.Close();
 
                         // The scanner combo is set only after the whole file is read, so the last
                         // Scanner line in the file decides.
