@@ -117,6 +117,7 @@ namespace Scan2Stage
         private void ComboBox_vibrator_success_duration_SelectedIndexChanged(object sender, EventArgs e)
         {
             var index = comboBox_vibrator_success_duration.SelectedIndex;
+            if (index < 0) return;
             // The position maps back to a duration, e.g. position 2 saves
             // vibrator_duration_values[2].
             mScanManager.setNumberSetting(ScanConst.SettingIndex.VIBRATOR_GOODREAD_DURATION, ScanConstArray.vibrator_duration_values[index]);
@@ -125,6 +126,7 @@ namespace Scan2Stage
         private void ComboBox_vibrator_fail_duration_SelectedIndexChanged(object sender, EventArgs e)
         {
             var index = comboBox_vibrator_fail_duration.SelectedIndex;
+            if (index < 0) return;
             mScanManager.setNumberSetting(ScanConst.SettingIndex.VIBRATOR_BADREAD_DURATION, ScanConstArray.vibrator_duration_values[index]);
         }
         #endregion
