@@ -54,6 +54,7 @@ namespace Scan2Stage.Tests
             {
                 var f = Panel(host, new FormScanBasicSetting(m));
                 Assert.Null(Settings(m));
+                Assert.True(Get<ComboBox>(f, "comboBox_autoscan_enable").Enabled);
                 Get<ComboBox>(f, "comboBox_trigger_timeout").SelectedIndex = 0;
                 Get<ComboBox>(f, "comboBox_autoscan_enable").SelectedIndex = 1;
                 Get<ComboBox>(f, "comboBox_result_type").SelectedIndex = 4;
@@ -75,6 +76,9 @@ namespace Scan2Stage.Tests
 
                 m.setScannerType(32);
                 n560x.initOptionSetting_n560x();
+                n560x.loadOptionSetting_n560x();
+                // A stored value missing from the table reloads as no selection.
+                m.setNumberSetting(ScanConst.SettingIndex.DECODE_MODE, 99);
                 n560x.loadOptionSetting_n560x();
                 Get<ComboBox>(n560x, "comboBox_decode_mode").SelectedIndex = 1;
                 Assert.Equal(new[] { "DecodeMode=1" }, Settings(m));
@@ -116,9 +120,12 @@ namespace Scan2Stage.Tests
         public void WedgeSettingsLandInTheExport()
         {
             var m = Manager(18);
+            // A stored prefix is shown without turning the prefix on.
+            m.setStringSetting(ScanConst.SettingIndex.PREFIX_DATA, "$");
             using (var host = new Form())
             {
                 var f = Panel(host, new FormScanWedgeSetting(m));
+                Assert.Equal(new[] { "szprefix=$" }, Settings(m));
                 Assert.Null(m.getScannerPewStringData());
                 Get<ComboBox>(f, "comboBox_change_gs").SelectedIndex = 1;
                 Get<TextBox>(f, "textBox_prefix").Text = "#";
@@ -152,6 +159,11 @@ namespace Scan2Stage.Tests
                 Assert.Equal("Code 39", cfg.symbologiesList[0].name);
                 Assert.Equal(new[] { "Enabled=0", "BarID=90", "MinLength=6", "Redundancy=10", "Full ASCII=1" }, cfg.symbologiesList[0].valueList);
                 Assert.Single(cfg.symbologiesList);
+
+                // With no symbology selected an edit is not saved.
+                list.SelectedIndices.Clear();
+                Get<TextBox>(f, "textBox_sym_redundancy").Text = "3";
+                Assert.Equal(10, m.getSymSetting(ScanConst.SettingIndex.SYMBOLOGY_REDUNDANCY, "Code 39"));
             }
         }
 
@@ -235,7 +247,19 @@ namespace Scan2Stage.Tests
                     Fill("textBox_second_string_value", "b")(d);
                 });
                 Call(pew, "Button_action_up_Click");
+                // An empty number keeps the action dialog open.
+                using (var d = new FormScanActionSetting(m, new ActionConfig(), 1, Properties.Resources.add_new))
+                {
+                    d.Show();
+                    Get<ComboBox>(d, "comboBox_action_index").SelectedIndex = ScanConst.ACTION_FILL_ZERO;
+                    Get<TextBox>(d, "textBox_first_number_value").Text = "";
+                    Call(d, "ButtonOk_Click");
+                    Assert.True(d.Visible);
+                }
                 Ui.Modal(() => Call(pew, "Button_action_modify_Click"), Fill("textBox_second_string_value", "c"));
+                // With no action selected, delete does nothing.
+                Get<ListView>(pew, "listView_actions").SelectedItems.Clear();
+                Call(pew, "Button_action_delete_Click");
                 Ui.Modal(() => Call(pew, "Button_pew_condition_symbologies_Click"), d =>
                 {
                     Get<ListView>(d, "listView_pew_symbologies").Items[4].Checked = true;   // Code 39
