@@ -380,9 +380,7 @@ namespace Scan2Stage
             // If encrypt fails it returns null, and concatenating null adds nothing, so the stored
             // value is the header alone. decryptPassword rejects that on the next import because
             // its length is not greater than the header's.
-            string test2 = encrypt(password);
-            string test3 = magic + test2;    // header + base64
-            return test3;
+            return magic + encrypt(password);    // header + base64
         }
 
         private string decryptPassword(String code)
@@ -391,8 +389,7 @@ namespace Scan2Stage
                 String header = code.Substring(0, magic.Length);
                 if (header.Equals(magic))
                 {
-                    string test5 = decrypt(code.Substring(magic.Length));
-                    return test5;
+                    return decrypt(code.Substring(magic.Length));
                 }
             }
             return null;

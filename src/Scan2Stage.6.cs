@@ -62,11 +62,11 @@ namespace Scan2Stage
         /// </summary>
         private void checkBox_24ghz_sel_CheckedChanged(object sender, EventArgs e)
         {
-            bool check1 = checkBox_24ghz_sel.Checked;
+            bool selected = checkBox_24ghz_sel.Checked;
 
-            listView24list.Enabled = check1;
+            listView24list.Enabled = selected;
 
-            if (!check1)
+            if (!selected)
             {
                 int listeCount = listView24list.Items.Count;
                 for (int ii = 0; ii < listeCount; ii++)
@@ -82,11 +82,11 @@ namespace Scan2Stage
         /// </summary>
         private void checkBox_5ghz_sel_CheckedChanged(object sender, EventArgs e)
         {
-            bool check5 = checkBox_5ghz_sel.Checked;
+            bool selected = checkBox_5ghz_sel.Checked;
 
-            listView5list.Enabled = check5;
+            listView5list.Enabled = selected;
 
-            if (!check5)
+            if (!selected)
             {
                 int listeCount = listView5list.Items.Count;
                 for (int ii = 0; ii < listeCount; ii++)
@@ -331,11 +331,11 @@ namespace Scan2Stage
             if (treeViewJobList.SelectedNode == null)
                 return;
 
-            TreeNode kt = treeViewJobList.SelectedNode.LastNode;
+            TreeNode lastChild = treeViewJobList.SelectedNode.LastNode;
 
             if (treeViewJobList.SelectedNode.Parent != null)
             {
-                if (kt == null) // allow only for leaf nodes
+                if (lastChild == null) // allow only for leaf nodes
                 {
                     // Empty input is ignored so a node can never be given a blank name.
                     if ((textBoxNodeValue.Text != null) && (textBoxNodeValue.Text.Length > 0))
@@ -365,23 +365,23 @@ namespace Scan2Stage
             // Keeps the selection highlighted after the button takes focus, so repeated clicks
             // visibly track the moved node.
             treeViewJobList.HideSelection = false;
-            TreeNode slt = treeViewJobList.SelectedNode;
-            if ((slt == null) || (slt.Parent != null)) // allow only for top nodes
+            TreeNode selected = treeViewJobList.SelectedNode;
+            if ((selected == null) || (selected.Parent != null)) // allow only for top nodes
                 return;
-            if (slt.Index == 0) // first node
+            if (selected.Index == 0) // first node
                 return;
 
-            int index = treeViewJobList.Nodes.IndexOf(slt);
+            int index = treeViewJobList.Nodes.IndexOf(selected);
             if (index > 0)
             {
                 // Remove then insert at index - 1. For example, a node at index 3 ends at index 2,
                 // and the node that was at 2 shifts to 3.
                 treeViewJobList.Nodes.RemoveAt(index);
-                treeViewJobList.Nodes.Insert(index - 1, slt);
+                treeViewJobList.Nodes.Insert(index - 1, selected);
             }
             // Removing a node clears the tree's selection, so it is restored to allow repeated
             // moves.
-            treeViewJobList.SelectedNode = slt;
+            treeViewJobList.SelectedNode = selected;
         }
 
         /// <summary>
@@ -390,16 +390,16 @@ namespace Scan2Stage
         /// </summary>
         private void buttonNodeDown_Click(object sender, EventArgs e)
         {
-            TreeNode slt = treeViewJobList.SelectedNode;
-            if ((slt == null) || (slt.Parent != null)) // allow only for top nodes
+            TreeNode selected = treeViewJobList.SelectedNode;
+            if ((selected == null) || (selected.Parent != null)) // allow only for top nodes
                 return;
-            int index = treeViewJobList.Nodes.IndexOf(slt);
+            int index = treeViewJobList.Nodes.IndexOf(selected);
             if (index < treeViewJobList.Nodes.Count - 1)
             {
                 treeViewJobList.Nodes.RemoveAt(index);
-                treeViewJobList.Nodes.Insert(index + 1, slt);
+                treeViewJobList.Nodes.Insert(index + 1, selected);
             }
-            treeViewJobList.SelectedNode = slt;
+            treeViewJobList.SelectedNode = selected;
         }
 
         /// <summary>
@@ -412,8 +412,7 @@ namespace Scan2Stage
             TreeNodeCollection nodeCol = treeViewJobList.Nodes;            
             foreach (TreeNode lit in nodeCol)
             {                           
-                String kk2 = lit.Text;
-                if (kk2.Equals("APPLY_SETTING"))
+                if (lit.Text.Equals("APPLY_SETTING"))
                 {                     
                     found = true;
                     break;
@@ -422,7 +421,7 @@ namespace Scan2Stage
 
             if (!found)
             {
-                TreeNode infiree2 = treeViewJobList.Nodes.Add("APPLY_SETTING", "APPLY_SETTING");
+                treeViewJobList.Nodes.Add("APPLY_SETTING", "APPLY_SETTING");
             }
         }
 
@@ -436,8 +435,7 @@ namespace Scan2Stage
             TreeNodeCollection nodeCol = treeViewMenu.Nodes;            
             foreach (TreeNode lit in nodeCol)
             {
-                String nn1 = lit.Text;
-                if (nn1.Equals("Device Setting"))
+                if (lit.Text.Equals("Device Setting"))
                 {
                     lit.Expand();
                 }               
@@ -489,8 +487,7 @@ namespace Scan2Stage
         /// </summary>
         private void comboBoxRunPowerLauncher_SelectedIndexChanged(object sender, EventArgs e)
         {
-            String tpt = comboBoxRunPowerLauncher.SelectedItem.ToString();
-            if (tpt.Equals("Enable"))
+            if (comboBoxRunPowerLauncher.SelectedItem.ToString().Equals("Enable"))
             {
                 bool found = false;
 
@@ -498,8 +495,7 @@ namespace Scan2Stage
 
                 foreach (TreeNode lit in nodeCol)
                 {
-                    String kk2 = lit.Text;
-                    if (kk2.Equals("ENABLE_POWER_LAUNCHER"))
+                    if (lit.Text.Equals("ENABLE_POWER_LAUNCHER"))
                     {
                         found = true;
                         break;
@@ -513,8 +509,7 @@ namespace Scan2Stage
             {
                 foreach (TreeNode lit in treeViewJobList.Nodes)
                 {
-                    String kk2 = lit.Text;
-                    if (kk2.Equals("ENABLE_POWER_LAUNCHER"))
+                    if (lit.Text.Equals("ENABLE_POWER_LAUNCHER"))
                     {
                         lit.Remove();
                     }
@@ -528,8 +523,7 @@ namespace Scan2Stage
         /// </summary>
         private void comboBoxRunDirectClone_SelectedIndexChanged(object sender, EventArgs e)
         {
-            String nnb = comboBoxRunDirectClone.SelectedItem.ToString();
-            if (nnb.Equals("Enable"))
+            if (comboBoxRunDirectClone.SelectedItem.ToString().Equals("Enable"))
             {
                 bool found = false;
 
@@ -537,8 +531,7 @@ namespace Scan2Stage
 
                 foreach (TreeNode lit in nodeCol)
                 {
-                    String kk2 = lit.Text;
-                    if (kk2.Equals("RESTORE_DIRECT_CLONE"))
+                    if (lit.Text.Equals("RESTORE_DIRECT_CLONE"))
                     {
                         found = true;
                         break;
@@ -555,8 +548,7 @@ namespace Scan2Stage
             {                
                 foreach (TreeNode lit in treeViewJobList.Nodes)
                 {
-                    String kk2 = lit.Text;
-                    if (kk2.Equals("RESTORE_DIRECT_CLONE"))
+                    if (lit.Text.Equals("RESTORE_DIRECT_CLONE"))
                     {
                         lit.Remove();
                     }
@@ -783,8 +775,7 @@ namespace Scan2Stage
         /// </summary>
         private void checkBoxApplySchedule_CheckedChanged(object sender, EventArgs e)
         {
-            bool kq1 = checkBoxApplySchedule.Checked;
-            if (kq1)
+            if (checkBoxApplySchedule.Checked)
             {
                 dateTimePickerScheduleTime.Enabled = true;
                 dateTimePickerScheduleTime_Time.Enabled = true;
@@ -808,8 +799,7 @@ namespace Scan2Stage
         /// </summary>
         private void checkBoxSyncSchedule_CheckedChanged(object sender, EventArgs e)
         {
-            bool kr1 = checkBoxSyncSchedule.Checked;
-            if (kr1)
+            if (checkBoxSyncSchedule.Checked)
             {
                 textBoxSyncUrl.Enabled = true;
                 groupBoxWeek.Enabled = true;
@@ -1035,8 +1025,8 @@ namespace Scan2Stage
         /// </summary>
         private void checkBoxApplySetting_CheckedChanged(object sender, EventArgs e)
         {
-            bool mkt = checkBoxApplySetting.Checked;
-            if (mkt)
+            bool apply = checkBoxApplySetting.Checked;
+            if (apply)
             {
                 groupBoxScannerSet.Enabled = true;               
             }
@@ -1048,13 +1038,12 @@ namespace Scan2Stage
             TreeNodeCollection nodeCol = treeViewMenu.Nodes;
             foreach (TreeNode lit in nodeCol)
             {
-                String nn1 = lit.Text;
-                if (nn1.Equals("Scanner Setting"))
+                if (lit.Text.Equals("Scanner Setting"))
                 {
                     // CanExpand is set before Expand or Collapse so the menu change is not
                     // blocked.
                     this.CanExpand = true;
-                    if (mkt)
+                    if (apply)
                         lit.Expand();
                     else
                         lit.Collapse();
@@ -1065,14 +1054,13 @@ namespace Scan2Stage
             // Keeps one APPLY_SETTING job. When checked, it holds exactly one "Apply Scanner
             // Setting" child; when unchecked, it holds none. Its children are cleared before
             // adding, so toggling repeatedly never builds up duplicates.
-            bool keyadd2 = false;
+            bool found = false;
             TreeNodeCollection nodeCol2 = treeViewJobList.Nodes;
             foreach (TreeNode lit in nodeCol2)
             {
-                String kklit = lit.Text;
-                if (kklit.Equals("APPLY_SETTING"))
+                if (lit.Text.Equals("APPLY_SETTING"))
                 {
-                    if (mkt)
+                    if (apply)
                     {
                         lit.Nodes.Clear();
                         lit.Nodes.Add("Apply Scanner Setting", "Apply Scanner Setting");
@@ -1081,24 +1069,24 @@ namespace Scan2Stage
                     {
                         lit.Nodes.Clear();
                     }
-                    keyadd2 = true;
+                    found = true;
                     break;
                 }
             }
 
             // If the job is missing, it is created here with the same child rule. Unchecking
             // therefore still leaves an empty APPLY_SETTING job in the list.
-            if (!keyadd2)
+            if (!found)
             {
-                TreeNode info1 = treeViewJobList.Nodes.Add("APPLY_SETTING", "APPLY_SETTING");
-                if (mkt)
+                TreeNode applyNode = treeViewJobList.Nodes.Add("APPLY_SETTING", "APPLY_SETTING");
+                if (apply)
                 {
-                    info1.Nodes.Clear();
-                    info1.Nodes.Add("Apply Scanner Setting", "Apply Scanner Setting");
+                    applyNode.Nodes.Clear();
+                    applyNode.Nodes.Add("Apply Scanner Setting", "Apply Scanner Setting");
                 }
                 else
                 {
-                    info1.Nodes.Clear();
+                    applyNode.Nodes.Clear();
                 }
             }
 

@@ -27,12 +27,12 @@ namespace Scan2Stage
             // checked. Only the newly checked button moves packages.
             if (rb.Checked == true)
             {
-                string st = rb.Name;
+                string name = rb.Name;
 
                 // The four presets collapse the advanced panel. Any other radio button wired to
                 // this handler expands it.
-                if (st.Equals("radioButtonGMSEnableAll") || st.Equals("radioButtonGMSEnableOpt1")
-                    || st.Equals("radioButtonGMSEnableOpt2") || st.Equals("radioButtonGMSDisableAll"))
+                if (name.Equals("radioButtonGMSEnableAll") || name.Equals("radioButtonGMSEnableOpt1")
+                    || name.Equals("radioButtonGMSEnableOpt2") || name.Equals("radioButtonGMSDisableAll"))
                 {
                     expandCollapsePanelGmsAdvSet.IsExpanded = false;
                 }
@@ -40,7 +40,7 @@ namespace Scan2Stage
                 {
                     expandCollapsePanelGmsAdvSet.IsExpanded = true;
                 }
-                if (st.Equals("radioButtonGMSEnableAll")) // GMS All Show
+                if (name.Equals("radioButtonGMSEnableAll")) // GMS All Show
                 {
                     // Mono walks the live item list (.NET a copy), so moving items while walking it skips some: the loops here walk a copy.
                     foreach (ListViewItem lv in listViewGmsDisablePackage.Items.Cast<ListViewItem>().ToList())
@@ -49,7 +49,7 @@ namespace Scan2Stage
                         listViewGmsEnablePackage.Items.Add(lv);
                     }
                 }
-                else if (st.Equals("radioButtonGMSEnableOpt1"))
+                else if (name.Equals("radioButtonGMSEnableOpt1"))
                 {
                     // Option 1 keeps Phone, Message, Contacts, Chrome and the listed input methods
                     // visible. Option 2 below keeps Maps instead of Chrome. The first pass moves
