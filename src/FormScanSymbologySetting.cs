@@ -387,7 +387,7 @@ namespace Scan2Stage
                 {
                     return;
                 }
-                int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+                int selectedIdx = listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
@@ -409,7 +409,7 @@ namespace Scan2Stage
                 {
                     return;
                 }
-                int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+                int selectedIdx = listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
@@ -434,7 +434,7 @@ namespace Scan2Stage
                 {
                     return;
                 }
-                int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+                int selectedIdx = listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
@@ -464,7 +464,7 @@ namespace Scan2Stage
                 {
                     return;
                 }
-                int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+                int selectedIdx = listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
@@ -496,7 +496,7 @@ namespace Scan2Stage
             {
                 return;
             }
-            int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+            int selectedIdx = listView_symbologies.SelectedIndices[0];
 
             ScanConst.SymIndex sIndex = symIndex[selectedIdx];
             string symbologyName = symSetting[(int)sIndex].Name;
@@ -522,7 +522,7 @@ namespace Scan2Stage
                 {
                     return;
                 }
-                int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+                int selectedIdx = listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
@@ -546,7 +546,7 @@ namespace Scan2Stage
             {
                 return;
             }
-            int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+            int selectedIdx = listView_symbologies.SelectedIndices[0];
 
             ScanConst.SymIndex sIndex = symIndex[selectedIdx];
             string symbologyName = symSetting[(int)sIndex].Name;
@@ -567,7 +567,7 @@ namespace Scan2Stage
                 {
                     return;
                 }
-                int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+                int selectedIdx = listView_symbologies.SelectedIndices[0];
 
                 ScanConst.SymIndex sIndex = symIndex[selectedIdx];
                 string symbologyName = symSetting[(int)sIndex].Name;
@@ -599,7 +599,7 @@ namespace Scan2Stage
             {
                 return;
             }
-            int selectedIdx = (int)listView_symbologies.SelectedIndices[0];
+            int selectedIdx = listView_symbologies.SelectedIndices[0];
 
             ScanConst.SymIndex sIndex = symIndex[selectedIdx];
             SymDetailSetting[] symPropertySettings = symSetting[(int)sIndex].SymDetail;
