@@ -86,21 +86,21 @@ namespace Scan2Stage
             int scannerType = mScanManager.getScannerType();
             switch (scannerType)
             {
-                case 17:
-                case 29:
-                case 31:
-                case 32:
-                case 19:
-                case 33:
+                case ScanConst.SCANNER_TYPE_N6603:
+                case ScanConst.SCANNER_TYPE_N6703:
+                case ScanConst.SCANNER_TYPE_N3601:
+                case ScanConst.SCANNER_TYPE_N3603:
+                case ScanConst.SCANNER_TYPE_EX30:
+                case ScanConst.SCANNER_TYPE_N2600:
                     comboBox_multi_onebyone_enable.Enabled = true;
                     break;
 
-                case 27:
+                case ScanConst.SCANNER_TYPE_SE4750:
                     comboBox_multi_onebyone_enable.Enabled = false;
                     break;
 
-                case 18:
-                case 23:
+                case ScanConst.SCANNER_TYPE_EX25:
+                case ScanConst.SCANNER_TYPE_SE965:
                     comboBox_multi_onebyone_enable.Enabled = false;
                     comboBox_multi_once_enable.Enabled = false;
                     break;

@@ -72,12 +72,12 @@ namespace Scan2Stage
             // with it disabled.
             switch (scannerType)
             {
-                case 17:
-                case 29:
-                case 31:
-                case 32:
-                case 19:
-                case 33:
+                case ScanConst.SCANNER_TYPE_N6603:
+                case ScanConst.SCANNER_TYPE_N6703:
+                case ScanConst.SCANNER_TYPE_N3601:
+                case ScanConst.SCANNER_TYPE_N3603:
+                case ScanConst.SCANNER_TYPE_EX30:
+                case ScanConst.SCANNER_TYPE_N2600:
                     label_sym_redundancy.Enabled = true;
                     textBox_sym_redundancy.Enabled = true;
                     break;
@@ -348,12 +348,12 @@ namespace Scan2Stage
             int scannerType = mScanManager.getScannerType();
             switch (scannerType)
             {
-                case 17:
-                case 29:
-                case 31:
-                case 32:
-                case 19:
-                case 33:
+                case ScanConst.SCANNER_TYPE_N6603:
+                case ScanConst.SCANNER_TYPE_N6703:
+                case ScanConst.SCANNER_TYPE_N3601:
+                case ScanConst.SCANNER_TYPE_N3603:
+                case ScanConst.SCANNER_TYPE_EX30:
+                case ScanConst.SCANNER_TYPE_N2600:
                     MessageBox.Show(global::Scan2Stage.Properties.Resources.symbologies_2d_postal, "Info");
                     break;
                 default:

@@ -591,7 +591,7 @@ namespace Scan2Stage
 
                         // The scanner type is reset to -1 before index 1 is chosen, so no type
                         // from an earlier load survives into this one.
-                        getScanManager().setScannerType(-1);
+                        getScanManager().setScannerType(ScanConst.SCANNER_TYPE_UNKNOWN);
 
                         // Setting SelectedIndex to the value it already has raises no
                         // SelectedIndexChanged. So when the combo is already on index 1, the
@@ -599,7 +599,7 @@ namespace Scan2Stage
                         // assigning index 1 raises the event.
                         if (comboBoxScannerType.SelectedIndex == 1)
                         {
-                            getScanManager().setScannerType(32);
+                            getScanManager().setScannerType(ScanConst.SCANNER_TYPE_N3603);
                             loadScannerSetting();
                         }
                         else

@@ -995,10 +995,10 @@ namespace Scan2Stage
         private void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
             initItemValue();
-            getScanManager().setScannerType(-1);
+            getScanManager().setScannerType(ScanConst.SCANNER_TYPE_UNKNOWN);
             if (comboBoxScannerType.SelectedIndex == 1)
             {
-                getScanManager().setScannerType(32);
+                getScanManager().setScannerType(ScanConst.SCANNER_TYPE_N3603);
                 loadScannerSetting();
             }
             else

@@ -93,10 +93,10 @@ namespace Scan2Stage
                         initItemValue();
                         // Scanner type is reset to -1 first; 32 is set only when index 1 is already
                         // selected, otherwise the combo is moved to index 1.
-                        getScanManager().setScannerType(-1);
+                        getScanManager().setScannerType(ScanConst.SCANNER_TYPE_UNKNOWN);
                         if (comboBoxScannerType.SelectedIndex == 1)
                         {
-                            getScanManager().setScannerType(32);
+                            getScanManager().setScannerType(ScanConst.SCANNER_TYPE_N3603);
                             loadScannerSetting();
                         }
                         else
@@ -160,10 +160,10 @@ namespace Scan2Stage
                     // Reset and scanner defaults come first so that loadValue only overrides what
                     // the file contains.
                     initItemValue();
-                    getScanManager().setScannerType(-1);
+                    getScanManager().setScannerType(ScanConst.SCANNER_TYPE_UNKNOWN);
                     if (comboBoxScannerType.SelectedIndex == 1)
                     {
-                        getScanManager().setScannerType(32);
+                        getScanManager().setScannerType(ScanConst.SCANNER_TYPE_N3603);
                         loadScannerSetting();
                     }
                     else

@@ -608,50 +608,50 @@ namespace Scan2Stage
         {
             // Find selected scanner type
             String selectedScannerType = comboBoxScannerType.SelectedItem.ToString();
-            int selectedScannerType_int = -1;
+            int selectedScannerType_int = ScanConst.SCANNER_TYPE_UNKNOWN;
             if (selectedScannerType.Equals("N6603"))
             {
-                selectedScannerType_int = 17;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_N6603;
             }
             else if (selectedScannerType.Equals("N3601"))
             {
-                selectedScannerType_int = 31;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_N3601;
             }
             else if (selectedScannerType.Equals("N3603"))
             {
-                selectedScannerType_int = 32;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_N3603;
             }
             else if (selectedScannerType.Equals("N360X"))
             {
-                selectedScannerType_int = 32;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_N3603;
             }
             else if (selectedScannerType.Equals("N6703"))
             {
-                selectedScannerType_int = 29;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_N6703;
             }
             else if (selectedScannerType.Equals("SE4750"))
             {
-                selectedScannerType_int = 27;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_SE4750;
             }
             else if (selectedScannerType.Equals("EX25"))
             {
-                selectedScannerType_int = 18;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_EX25;
             }
             else if (selectedScannerType.Equals("EX30"))
             {
-                selectedScannerType_int = 19;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_EX30;
             }
             else if (selectedScannerType.Equals("N2600") || selectedScannerType.Equals("N2601"))
             {
-                selectedScannerType_int = 33;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_N2600;
             }
             else if (selectedScannerType.Equals("SE965"))
             {
-                selectedScannerType_int = 23;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_SE965;
             }
             else
             {
-                selectedScannerType_int = -1;
+                selectedScannerType_int = ScanConst.SCANNER_TYPE_UNKNOWN;
             }
             // The type must be set before loadScannerSetting, because the option panel to use is
             // chosen from getScannerType().
@@ -681,14 +681,14 @@ namespace Scan2Stage
                                     "Default Scanner settings", MessageBoxButtons.YesNo))
             {
                 case DialogResult.Yes:
-                    getScanManager().setScannerType(-1);
+                    getScanManager().setScannerType(ScanConst.SCANNER_TYPE_UNKNOWN);
                     // Setting SelectedIndex to its current value does not raise
                     // SelectedIndexChanged. In that case the type is set and the settings are
                     // reloaded by hand; otherwise the assignment below fires the handler, which
                     // does both.
                     if (comboBoxScannerType.SelectedIndex == 1)
                     {
-                        getScanManager().setScannerType(32); // N3603
+                        getScanManager().setScannerType(ScanConst.SCANNER_TYPE_N3603);
                         loadScannerSetting();
                     }
                     else
@@ -711,24 +711,24 @@ namespace Scan2Stage
         private void initOptionSetting()
         {
             int scannerType = getScanManager().getScannerType();
-            if (scannerType == 17 || // N6603
-                scannerType == 29 || // N6703
-                scannerType == 31 || // N3601
-                scannerType == 32 || // N3603
-                scannerType == 19 || // EX30
-                scannerType == 33)   // N2600
+            if (scannerType == ScanConst.SCANNER_TYPE_N6603 ||
+                scannerType == ScanConst.SCANNER_TYPE_N6703 ||
+                scannerType == ScanConst.SCANNER_TYPE_N3601 ||
+                scannerType == ScanConst.SCANNER_TYPE_N3603 ||
+                scannerType == ScanConst.SCANNER_TYPE_EX30 ||
+                scannerType == ScanConst.SCANNER_TYPE_N2600)
             {
                 formScanOptionSettingN560x.initOptionSetting_n560x();
             }
-            else if (scannerType == 27) // SE4750
+            else if (scannerType == ScanConst.SCANNER_TYPE_SE4750)
             {
                 formScanOptionSettingSe47xx.initOptionSetting_se47xx();
             }
-            else if (scannerType == 18) // EX25
+            else if (scannerType == ScanConst.SCANNER_TYPE_EX25)
             {
                 formScanOptionSettingEx25.initOptionSetting_ex25();
             }
-            else if (scannerType == 23) // SE965
+            else if (scannerType == ScanConst.SCANNER_TYPE_SE965)
             {
                 formScanOptionSettingSe965.initOptionSetting_se965();
             }
@@ -741,24 +741,24 @@ namespace Scan2Stage
         {
             int scannerType = getScanManager().getScannerType();
 
-            if (scannerType == 17 || // N6603
-                scannerType == 29 || // N6703
-                scannerType == 31 || // N3601
-                scannerType == 32 || // N3603
-                scannerType == 19 || // EX30
-                scannerType == 33)   // N2600
+            if (scannerType == ScanConst.SCANNER_TYPE_N6603 ||
+                scannerType == ScanConst.SCANNER_TYPE_N6703 ||
+                scannerType == ScanConst.SCANNER_TYPE_N3601 ||
+                scannerType == ScanConst.SCANNER_TYPE_N3603 ||
+                scannerType == ScanConst.SCANNER_TYPE_EX30 ||
+                scannerType == ScanConst.SCANNER_TYPE_N2600)
             {
                 formScanOptionSettingN560x.loadOptionSetting_n560x();
             }
-            else if (scannerType == 27) // SE4750
+            else if (scannerType == ScanConst.SCANNER_TYPE_SE4750)
             {
                 formScanOptionSettingSe47xx.loadOptionSetting_se47xx();
             }
-            else if (scannerType == 18) // EX25
+            else if (scannerType == ScanConst.SCANNER_TYPE_EX25)
             {
                 formScanOptionSettingEx25.loadOptionSetting_ex25();
             }
-            else if (scannerType == 23) // SE965
+            else if (scannerType == ScanConst.SCANNER_TYPE_SE965)
             {
                 formScanOptionSettingSe965.loadOptionSetting_se965();
             }
