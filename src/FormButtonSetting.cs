@@ -347,8 +347,8 @@ namespace Scan2Stage
             // and an action, trimming only the action. "k_F1: DoScan" gives "F1" and "DoScan".
             // Without '_' the whole string is used. Without ':', reading splitKeys[1] throws
             // IndexOutOfRangeException.
-            int nIP = mappingKey.IndexOf('_');
-            string[] splitKeys = mappingKey.Substring(nIP + 1).Split(':');
+            int underscoreIndex = mappingKey.IndexOf('_');
+            string[] splitKeys = mappingKey.Substring(underscoreIndex + 1).Split(':');
             splitKeys[1] = splitKeys[1].Trim();
             // Controls.Find matches Control.Name and, with false, searches only direct children of
             // itemTable.
