@@ -8,6 +8,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Security;
 using System.Security.Cryptography;
 using System.Windows;
@@ -798,8 +799,8 @@ namespace Scan2Stage
                                                 });
 
                 // Escaped "\n" sequences inside string values become real line breaks in the saved
-                // file.
-                json = json.Replace(@"\n", "\n");
+                // file; an escaped backslash followed by n is left as it is.
+                json = Regex.Replace(json, @"(?<!\\)((?:\\\\)*)\\n", "$1\n");
 
                 // StreamWriter with only a path overwrites any existing file at mDeviceSaveFile.
                 StreamWriter sw = new StreamWriter(mDeviceSaveFile);

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ZXing;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Resources;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -1036,9 +1037,9 @@ namespace Scan2Stage
                                        });
 
                     // Newtonsoft escapes newlines inside strings as \n. This turns each escape
-                    // back into a raw line break in the file, and any backslash-n sequence in a
-                    // value is affected the same way.
-                    json1 = json1.Replace("\\n", "\n");
+                    // back into a raw line break in the file; an escaped backslash followed by n
+                    // is left as it is.
+                    json1 = Regex.Replace(json1, @"(?<!\\)((?:\\\\)*)\\n", "$1\n");
 
                     StreamWriter objwriter = new StreamWriter(save.OpenFile());
                     objwriter.Write(json1);
@@ -1059,7 +1060,7 @@ namespace Scan2Stage
                                        NullValueHandling = NullValueHandling.Ignore
                                    });
 
-                json1 = json1.Replace("\\n", "\n");
+                json1 = Regex.Replace(json1, @"(?<!\\)((?:\\\\)*)\\n", "$1\n");
 
                 StreamWriter objwriter = new StreamWriter(mLoadFilePath);
                 objwriter.Write(json1);
@@ -1092,7 +1093,7 @@ namespace Scan2Stage
                                        NullValueHandling = NullValueHandling.Ignore
                                    });
 
-                json1 = json1.Replace("\\n", "\n");
+                json1 = Regex.Replace(json1, @"(?<!\\)((?:\\\\)*)\\n", "$1\n");
 
                 StreamWriter objwriter = new StreamWriter(save.OpenFile());
                 objwriter.Write(json1);

@@ -1141,9 +1141,9 @@ namespace Scan2Stage
                     }
                 }
 
-                // Once every user line is used, the remaining default lines are appended and the
-                // trailing '\n' is trimmed.
-                if (usrSeqIdx == strLoadLines.Length)
+                // Once every user line or every default line is used, the remaining default lines
+                // are appended and the trailing '\n' is trimmed.
+                if (usrSeqIdx == strLoadLines.Length || defSeqIdx == strDefLines.Length)
                 {
                     while (defSeqIdx < strDefLines.Length)
                     {
@@ -1462,6 +1462,26 @@ namespace Scan2Stage
                 case ScanConst.SettingIndex.SAME_READ_VALIDATION:
                     {
                         retValue = getDefRegistryNumberValue(ScanConst.SCANNER_KEY, ScanConst.SAME_READ_VALIDATION);
+                        break;
+                    }
+                case ScanConst.SettingIndex.SCAN_ANGLE:
+                    {
+                        retValue = getDefRegistryNumberValue(ScanConst.SCANNER_KEY, ScanConst.SCAN_ANGLE);
+                        break;
+                    }
+                case ScanConst.SettingIndex.LINEAR_SECURITY_LEVEL:
+                    {
+                        retValue = getDefRegistryNumberValue(ScanConst.SCANNER_KEY, ScanConst.LINEAR_SECURITY_LEVEL);
+                        break;
+                    }
+                case ScanConst.SettingIndex.BIDIRECTIONAL:
+                    {
+                        retValue = getDefRegistryNumberValue(ScanConst.SCANNER_KEY, ScanConst.BIDIRECTIONAL);
+                        break;
+                    }
+                case ScanConst.SettingIndex.POWERSAVE_TIMEOUT_SE965:
+                    {
+                        retValue = getDefRegistryNumberValue(ScanConst.SCANNER_KEY, ScanConst.POWERSAVE_TIMEOUT_SE965);
                         break;
                     }
                 case ScanConst.SettingIndex.BEEP_ENABLE:
@@ -2431,9 +2451,9 @@ namespace Scan2Stage
 
             String strValue = value.ToString();
 
-            // With "\r\n" the removed span includes the '\r', so the rewritten line ends with '\n'
-            // only. The value is rewritten in place and its length may change.
-            usrRegData = usrRegData.Remove(indexOfAssign + 1, indexOfEOL - indexOfAssign - 1);
+            // The removed span ends before the line end's first character, so a "\r\n" stays whole.
+            // The value is rewritten in place and its length may change.
+            usrRegData = usrRegData.Remove(indexOfAssign + 1, usrRegData.IndexOf(findOfEOL, indexOfAssign) - indexOfAssign - 1);
             usrRegData = usrRegData.Insert(indexOfAssign + 1, strValue);
 
             return true;
@@ -2591,7 +2611,7 @@ namespace Scan2Stage
                     indexOfEOL++;
             }
 
-            usrRegData = usrRegData.Remove(indexOfAssign + 1, indexOfEOL - indexOfAssign - 1);
+            usrRegData = usrRegData.Remove(indexOfAssign + 1, usrRegData.IndexOf(findOfEOL, indexOfAssign) - indexOfAssign - 1);
             usrRegData = usrRegData.Insert(indexOfAssign + 1, value);
 
             return true;

@@ -152,7 +152,7 @@ namespace Scan2Stage.Tests
             Answer("buttonEmInsAddJob", Ok("comboBoxJobType", "FILE_DOWNLOAD", "textBoxFileName", "a.apk", "textBoxFilePath", "/sdcard", "textBoxDownloadUrl", "http://h/a.apk"));
             Answer("buttonAddDelay", Ok("numericUpDownDelay", 7));
             Node("Wi-Fi Setting");
-            Answer("buttonWifiConfig", Ok("textBoxSSID", "net", "textBoxPassword", "pw", "textBoxIpAddr", "10.0.0.2"));
+            Answer("buttonWifiConfig", Ok("textBoxSSID", "net", "textBoxPassword", @"p\nw", "textBoxIpAddr", "10.0.0.2"));
             Answer("buttonAddCert", Ok("textBoxCertPath", "/c.p12", "textBoxCertPassword", "cp"));
             Type("textBoxCountry", "DE");
             Tick("checkBox_24ghz_sel");
@@ -220,7 +220,7 @@ namespace Scan2Stage.Tests
             Assert.Equal(Path1("a.json"), F<Label>("labelLoadFile").Text);
             Assert.Equal("FILE_DOWNLOAD(fileName(a.apk),filePath(/sdcard),downloadUrl(http://h/a.apk)),DELAY_TIME(7),APPLY_EMKIOSK(Enable),APPLY_EMSYNC,APPLY_SETTING(Apply Scanner Setting)",
                          Tree(F<TreeView>("treeViewJobList").Nodes));
-            Assert.Equal("net|pw|false|None||||false|||None||||false|10.0.0.2|||", Row(F<ListView>("listViewWifitConfig").Items[0]));
+            Assert.Equal(@"net|p\nw|false|None||||false|||None||||false|10.0.0.2|||", Row(F<ListView>("listViewWifitConfig").Items[0]));
             Assert.Equal("CA Certificate|/c.p12|cp", Row(F<ListView>("listViewCertInstall").Items[0]));
             Assert.Equal("p.six", F<Button>("buttonIcon06").Text);
             Assert.Equal("kpw", F<TextBox>("textBoxPlPassword").Text);
@@ -426,6 +426,7 @@ namespace Scan2Stage.Tests
             Pick(F<Form>("formDateTime"), "comboBoxAutoTimeZone", 1);
             Node("Wi-Fi Setting");
             Type("textBoxCountry", "DE");
+            Answer("buttonWifiConfig", Ok("textBoxSSID", "net", "textBoxPassword", @"p\nw"));
             Menu("saveDeviceSettingToolStripMenuItem", No("checkBoxSystem", true));
             Assert.Empty(Directory.GetFiles(dir));
             List<string> seen = Menu("saveDeviceSettingToolStripMenuItem", f =>
@@ -438,6 +439,7 @@ namespace Scan2Stage.Tests
             JObject dev = JObject.Parse(File.ReadAllText(Path1("dev.json")));
             Assert.Equal(new[] { "wlan_config", "system_config" }, dev.Properties().Select(p => p.Name));
             Assert.Equal("DE", (string)dev["wlan_config"]["set_country_code"]);
+            Assert.Equal(@"p\nw", (string)dev["wlan_config"]["wifi_config"][0]["password"]);
         }
 
         [Fact]

@@ -43,6 +43,11 @@ namespace Scan2Stage.Tests
                 Assert.Null(cfg.settingsList);
                 Assert.Null(cfg.symbologiesList);
             }
+
+            // The SE965 settings give the default file's values too.
+            var se965 = Manager(23);
+            foreach (var index in new[] { ScanConst.SettingIndex.SCAN_ANGLE, ScanConst.SettingIndex.LINEAR_SECURITY_LEVEL, ScanConst.SettingIndex.BIDIRECTIONAL, ScanConst.SettingIndex.POWERSAVE_TIMEOUT_SE965 })
+                Assert.Equal(se965.getNumberSetting(index), se965.getDefNumberSetting(index));
         }
 
         [Fact]
@@ -66,6 +71,19 @@ namespace Scan2Stage.Tests
             Assert.Equal(0, fresh.getSymSetting(ScanConst.SettingIndex.SYMBOLOGY_ENABLE, "Codabar"));
             Assert.Equal(1, fresh.getSymPropertySetting("Code 39", "Full ASCII"));
             Assert.Equal(m.getScannerReg(), fresh.getScannerReg());
+
+            // A saved text with a line the defaults no longer hold still merges.
+            fresh.setScannerReg(fresh.mergeRegData(m.getScannerReg() + "Stale=1\n", m.getDefScannerReg()));
+            Assert.Equal(7, fresh.getNumberSetting(ScanConst.SettingIndex.TRIGGER_TIMEOUT));
+
+            // Settings text with CRLF line ends keeps them through a change.
+            var crlf = Manager(32);
+            crlf.setScannerReg(crlf.getScannerReg().Replace("\n", "\r\n"));
+            Assert.True(crlf.setNumberSetting(ScanConst.SettingIndex.TRIGGER_TIMEOUT, 7));
+            Assert.True(crlf.setStringSetting(ScanConst.SettingIndex.PREFIX_DATA, "id=7"));
+            Assert.Equal(7, crlf.getNumberSetting(ScanConst.SettingIndex.TRIGGER_TIMEOUT));
+            Assert.Contains("\r\nTrigger Timeout=7\r\n", crlf.getScannerReg());
+            Assert.Contains("\r\nszprefix=id=7\r\n", crlf.getScannerReg());
         }
 
         static ActionConfig Action(int index, int number, string text)
